@@ -1,0 +1,784 @@
+namespace UnicodeNs
+{
+    public partial class Unicode
+    {
+        public partial class T
+        {
+            /// <summary>
+            /// Names are sorted alphabetically, not by value, so neighbouring constants are usually
+            /// not neighbouring code points. Never derive one constant from the line above or below
+            /// it; use the shown offsets only where they are worked out below. Each value is one
+            /// UTF-16 code unit in the Basic Multilingual Plane, so a character outside that plane
+            /// could not be added here as a char. Being const, each value is copied into every
+            /// calling assembly at compile time, so changing one takes effect there only after
+            /// those assemblies are rebuilt. Since T is partial, a name here must not appear again
+            /// in any other part of T, or the build fails.
+            /// </summary>
+            public const char TAGALOG_LETTER_A = '\u1700';
+            public const char TAGALOG_LETTER_BA = '\u170A';
+            public const char TAGALOG_LETTER_DA = '\u1707';
+            public const char TAGALOG_LETTER_GA = '\u1704';
+            public const char TAGALOG_LETTER_HA = '\u1711';
+            public const char TAGALOG_LETTER_I = '\u1701';
+            public const char TAGALOG_LETTER_KA = '\u1703';
+            public const char TAGALOG_LETTER_LA = '\u170E';
+            public const char TAGALOG_LETTER_MA = '\u170B';
+            public const char TAGALOG_LETTER_NA = '\u1708';
+            public const char TAGALOG_LETTER_NGA = '\u1705';
+            public const char TAGALOG_LETTER_PA = '\u1709';
+            public const char TAGALOG_LETTER_SA = '\u1710';
+            public const char TAGALOG_LETTER_TA = '\u1706';
+            public const char TAGALOG_LETTER_U = '\u1702';
+            public const char TAGALOG_LETTER_WA = '\u170F';
+            public const char TAGALOG_LETTER_YA = '\u170C';
+            /// <summary>
+            /// The virama and the vowel signs are combining marks. They attach to the character
+            /// stored before them, so code that emits one alone or at the start of a string gets a
+            /// stray mark.
+            /// </summary>
+            public const char TAGALOG_SIGN_VIRAMA = '\u1714';
+            public const char TAGALOG_VOWEL_SIGN_I = '\u1712';
+            public const char TAGALOG_VOWEL_SIGN_U = '\u1713';
+            public const char TAGBANWA_LETTER_A = '\u1760';
+            public const char TAGBANWA_LETTER_BA = '\u176A';
+            public const char TAGBANWA_LETTER_DA = '\u1767';
+            public const char TAGBANWA_LETTER_GA = '\u1764';
+            public const char TAGBANWA_LETTER_I = '\u1761';
+            public const char TAGBANWA_LETTER_KA = '\u1763';
+            public const char TAGBANWA_LETTER_LA = '\u176E';
+            public const char TAGBANWA_LETTER_MA = '\u176B';
+            public const char TAGBANWA_LETTER_NA = '\u1768';
+            public const char TAGBANWA_LETTER_NGA = '\u1765';
+            public const char TAGBANWA_LETTER_PA = '\u1769';
+            public const char TAGBANWA_LETTER_SA = '\u1770';
+            public const char TAGBANWA_LETTER_TA = '\u1766';
+            public const char TAGBANWA_LETTER_U = '\u1762';
+            public const char TAGBANWA_LETTER_WA = '\u176F';
+            public const char TAGBANWA_LETTER_YA = '\u176C';
+            public const char TAGBANWA_VOWEL_SIGN_I = '\u1772';
+            public const char TAGBANWA_VOWEL_SIGN_U = '\u1773';
+            public const char TAI_LE_LETTER_A = '\u1963';
+            public const char TAI_LE_LETTER_AI = '\u196D';
+            public const char TAI_LE_LETTER_AUE = '\u196C';
+            public const char TAI_LE_LETTER_E = '\u196B';
+            public const char TAI_LE_LETTER_EE = '\u1965';
+            public const char TAI_LE_LETTER_EH = '\u1966';
+            public const char TAI_LE_LETTER_FA = '\u195C';
+            public const char TAI_LE_LETTER_HA = '\u195E';
+            public const char TAI_LE_LETTER_I = '\u1964';
+            public const char TAI_LE_LETTER_KA = '\u1950';
+            public const char TAI_LE_LETTER_KHA = '\u1960';
+            public const char TAI_LE_LETTER_LA = '\u1958';
+            public const char TAI_LE_LETTER_MA = '\u195B';
+            public const char TAI_LE_LETTER_NA = '\u1962';
+            public const char TAI_LE_LETTER_NGA = '\u1952';
+            public const char TAI_LE_LETTER_O = '\u1969';
+            public const char TAI_LE_LETTER_OO = '\u1968';
+            public const char TAI_LE_LETTER_PA = '\u1959';
+            public const char TAI_LE_LETTER_PHA = '\u195A';
+            public const char TAI_LE_LETTER_QA = '\u195F';
+            public const char TAI_LE_LETTER_SA = '\u1954';
+            public const char TAI_LE_LETTER_TA = '\u1956';
+            public const char TAI_LE_LETTER_THA = '\u1957';
+            public const char TAI_LE_LETTER_TONE_2 = '\u1970';
+            public const char TAI_LE_LETTER_TONE_3 = '\u1971';
+            public const char TAI_LE_LETTER_TONE_4 = '\u1972';
+            public const char TAI_LE_LETTER_TONE_5 = '\u1973';
+            public const char TAI_LE_LETTER_TONE_6 = '\u1974';
+            public const char TAI_LE_LETTER_TSA = '\u1953';
+            public const char TAI_LE_LETTER_TSHA = '\u1961';
+            public const char TAI_LE_LETTER_U = '\u1967';
+            public const char TAI_LE_LETTER_UE = '\u196A';
+            public const char TAI_LE_LETTER_VA = '\u195D';
+            public const char TAI_LE_LETTER_XA = '\u1951';
+            public const char TAI_LE_LETTER_YA = '\u1955';
+            public const char TAMIL_AS_ABOVE_SIGN = '\u0Bf8';
+            public const char TAMIL_AU_LENGTH_MARK = '\u0BD7';
+            public const char TAMIL_CREDIT_SIGN = '\u0BF7';
+            public const char TAMIL_DAY_SIGN = '\u0BF3';
+            public const char TAMIL_DEBIT_SIGN = '\u0BF6';
+            public const char TAMIL_DIGIT_EIGHT = '\u0BEE';
+            public const char TAMIL_DIGIT_FIVE = '\u0BEB';
+            public const char TAMIL_DIGIT_FOUR = '\u0BEA';
+            public const char TAMIL_DIGIT_NINE = '\u0BEF';
+            public const char TAMIL_DIGIT_ONE = '\u0BE7';
+            public const char TAMIL_DIGIT_SEVEN = '\u0BED';
+            public const char TAMIL_DIGIT_SIX = '\u0BEC';
+            public const char TAMIL_DIGIT_THREE = '\u0BE9';
+            public const char TAMIL_DIGIT_TWO = '\u0BE8';
+            /// <summary>
+            /// ZERO to NINE are consecutive from 0x0BE6, so a digit's value is its code minus
+            /// TAMIL_DIGIT_ZERO, for example 0x0BED - 0x0BE6 = 7 for SEVEN. TEN, ONE_HUNDRED and
+            /// ONE_THOUSAND follow at 0x0BF0 to 0x0BF2. They are separate number signs, not a
+            /// continuation of that subtraction, since 0x0BF0 - 0x0BE6 gives 10 but 0x0BF1 - 0x0BE6
+            /// gives 11, not 100.
+            /// </summary>
+            public const char TAMIL_DIGIT_ZERO = '\u0BE6';
+            public const char TAMIL_LETTER_A = '\u0B85';
+            public const char TAMIL_LETTER_AA = '\u0B86';
+            public const char TAMIL_LETTER_AI = '\u0B90';
+            public const char TAMIL_LETTER_AU = '\u0B94';
+            public const char TAMIL_LETTER_CA = '\u0B9A';
+            public const char TAMIL_LETTER_E = '\u0B8E';
+            public const char TAMIL_LETTER_EE = '\u0B8F';
+            public const char TAMIL_LETTER_HA = '\u0BB9';
+            public const char TAMIL_LETTER_I = '\u0B87';
+            public const char TAMIL_LETTER_II = '\u0B88';
+            public const char TAMIL_LETTER_JA = '\u0B9C';
+            public const char TAMIL_LETTER_KA = '\u0B95';
+            public const char TAMIL_LETTER_LA = '\u0BB2';
+            public const char TAMIL_LETTER_LLA = '\u0BB3';
+            public const char TAMIL_LETTER_LLLA = '\u0BB4';
+            public const char TAMIL_LETTER_MA = '\u0BAE';
+            public const char TAMIL_LETTER_NA = '\u0BA8';
+            public const char TAMIL_LETTER_NGA = '\u0B99';
+            public const char TAMIL_LETTER_NNA = '\u0BA3';
+            public const char TAMIL_LETTER_NNNA = '\u0BA9';
+            public const char TAMIL_LETTER_NYA = '\u0B9E';
+            public const char TAMIL_LETTER_O = '\u0B92';
+            public const char TAMIL_LETTER_OO = '\u0B93';
+            public const char TAMIL_LETTER_PA = '\u0BAA';
+            public const char TAMIL_LETTER_RA = '\u0BB0';
+            public const char TAMIL_LETTER_RRA = '\u0BB1';
+            public const char TAMIL_LETTER_SA = '\u0BB8';
+            public const char TAMIL_LETTER_SHA = '\u0BB6';
+            public const char TAMIL_LETTER_SSA = '\u0BB7';
+            public const char TAMIL_LETTER_TA = '\u0BA4';
+            public const char TAMIL_LETTER_TTA = '\u0B9F';
+            public const char TAMIL_LETTER_U = '\u0B89';
+            public const char TAMIL_LETTER_UU = '\u0B8A';
+            public const char TAMIL_LETTER_VA = '\u0BB5';
+            public const char TAMIL_LETTER_YA = '\u0BAF';
+            public const char TAMIL_MONTH_SIGN = '\u0BF4';
+            public const char TAMIL_NUMBER_ONE_HUNDRED = '\u0BF1';
+            public const char TAMIL_NUMBER_ONE_THOUSAND = '\u0BF2';
+            public const char TAMIL_NUMBER_SIGN = '\u0BFA';
+            public const char TAMIL_NUMBER_TEN = '\u0BF0';
+            public const char TAMIL_RUPEE_SIGN = '\u0BF9';
+            public const char TAMIL_SIGN_ANUSVARA = '\u0B82';
+            public const char TAMIL_SIGN_VIRAMA = '\u0BCD';
+            public const char TAMIL_SIGN_VISARGA = '\u0B83';
+            public const char TAMIL_VOWEL_SIGN_AA = '\u0BBE';
+            public const char TAMIL_VOWEL_SIGN_AI = '\u0BC8';
+            public const char TAMIL_VOWEL_SIGN_AU = '\u0BCC';
+            public const char TAMIL_VOWEL_SIGN_E = '\u0BC6';
+            public const char TAMIL_VOWEL_SIGN_EE = '\u0BC7';
+            public const char TAMIL_VOWEL_SIGN_I = '\u0BBF';
+            public const char TAMIL_VOWEL_SIGN_II = '\u0BC0';
+            public const char TAMIL_VOWEL_SIGN_O = '\u0BCA';
+            public const char TAMIL_VOWEL_SIGN_OO = '\u0BCB';
+            public const char TAMIL_VOWEL_SIGN_U = '\u0BC1';
+            public const char TAMIL_VOWEL_SIGN_UU = '\u0BC2';
+            public const char TAMIL_YEAR_SIGN = '\u0BF5';
+            public const char TAPE_DRIVE = '\u2707';
+            public const char TAURUS = '\u2649';
+            public const char TEARDROP_BARBED_RIGHTWARDS_ARROW = '\u27BA';
+            public const char TEARDROP_SPOKED_ASTERISK = '\u273B';
+            public const char TELEPHONE_LOCATION_SIGN = '\u2706';
+            public const char TELEPHONE_RECORDER = '\u2315';
+            public const char TELEPHONE_SIGN = '\u2121';
+            public const char TELUGU_AI_LENGTH_MARK = '\u0C56';
+            public const char TELUGU_DIGIT_EIGHT = '\u0C6E';
+            public const char TELUGU_DIGIT_FIVE = '\u0C6B';
+            public const char TELUGU_DIGIT_FOUR = '\u0C6A';
+            public const char TELUGU_DIGIT_NINE = '\u0C6F';
+            public const char TELUGU_DIGIT_ONE = '\u0C67';
+            public const char TELUGU_DIGIT_SEVEN = '\u0C6D';
+            public const char TELUGU_DIGIT_SIX = '\u0C6C';
+            public const char TELUGU_DIGIT_THREE = '\u0C69';
+            public const char TELUGU_DIGIT_TWO = '\u0C68';
+            /// <summary>
+            /// ZERO to NINE are consecutive from 0x0C66, so the value is the code minus
+            /// TELUGU_DIGIT_ZERO, for example 0x0C6D - 0x0C66 = 7.
+            /// </summary>
+            public const char TELUGU_DIGIT_ZERO = '\u0C66';
+            public const char TELUGU_LENGTH_MARK = '\u0C55';
+            /// <summary>
+            /// Each Telugu letter, sign and vowel sign sits 0x80 above the Tamil one of the same
+            /// name, for example 0x0C15 - 0x0B95 for LETTER_KA and 0x0C4D - 0x0BCD for SIGN_VIRAMA.
+            /// Tamil LLLA, NNNA and the Tamil number signs have no Telugu partner here.
+            /// </summary>
+            public const char TELUGU_LETTER_A = '\u0C05';
+            public const char TELUGU_LETTER_AA = '\u0C06';
+            public const char TELUGU_LETTER_AI = '\u0C10';
+            public const char TELUGU_LETTER_AU = '\u0C14';
+            public const char TELUGU_LETTER_BA = '\u0C2C';
+            public const char TELUGU_LETTER_BHA = '\u0C2D';
+            public const char TELUGU_LETTER_CA = '\u0C1A';
+            public const char TELUGU_LETTER_CHA = '\u0C1B';
+            public const char TELUGU_LETTER_DA = '\u0C26';
+            public const char TELUGU_LETTER_DDA = '\u0C21';
+            public const char TELUGU_LETTER_DDHA = '\u0C22';
+            public const char TELUGU_LETTER_DHA = '\u0C27';
+            public const char TELUGU_LETTER_E = '\u0C0E';
+            public const char TELUGU_LETTER_EE = '\u0C0F';
+            public const char TELUGU_LETTER_GA = '\u0C17';
+            public const char TELUGU_LETTER_GHA = '\u0C18';
+            public const char TELUGU_LETTER_HA = '\u0C39';
+            public const char TELUGU_LETTER_I = '\u0C07';
+            public const char TELUGU_LETTER_II = '\u0C08';
+            public const char TELUGU_LETTER_JA = '\u0C1C';
+            public const char TELUGU_LETTER_JHA = '\u0C1D';
+            public const char TELUGU_LETTER_KA = '\u0C15';
+            public const char TELUGU_LETTER_KHA = '\u0C16';
+            public const char TELUGU_LETTER_LA = '\u0C32';
+            public const char TELUGU_LETTER_LLA = '\u0C33';
+            public const char TELUGU_LETTER_MA = '\u0C2E';
+            public const char TELUGU_LETTER_NA = '\u0C28';
+            public const char TELUGU_LETTER_NGA = '\u0C19';
+            public const char TELUGU_LETTER_NNA = '\u0C23';
+            public const char TELUGU_LETTER_NYA = '\u0C1E';
+            public const char TELUGU_LETTER_O = '\u0C12';
+            public const char TELUGU_LETTER_OO = '\u0C13';
+            public const char TELUGU_LETTER_PA = '\u0C2A';
+            public const char TELUGU_LETTER_PHA = '\u0C2B';
+            public const char TELUGU_LETTER_RA = '\u0C30';
+            public const char TELUGU_LETTER_RRA = '\u0C31';
+            public const char TELUGU_LETTER_SA = '\u0C38';
+            public const char TELUGU_LETTER_SHA = '\u0C36';
+            public const char TELUGU_LETTER_SSA = '\u0C37';
+            public const char TELUGU_LETTER_TA = '\u0C24';
+            public const char TELUGU_LETTER_THA = '\u0C25';
+            public const char TELUGU_LETTER_TTA = '\u0C1F';
+            public const char TELUGU_LETTER_TTHA = '\u0C20';
+            public const char TELUGU_LETTER_U = '\u0C09';
+            public const char TELUGU_LETTER_UU = '\u0C0A';
+            public const char TELUGU_LETTER_VA = '\u0C35';
+            public const char TELUGU_LETTER_VOCALIC_L = '\u0C0C';
+            public const char TELUGU_LETTER_VOCALIC_LL = '\u0C61';
+            public const char TELUGU_LETTER_VOCALIC_R = '\u0C0B';
+            public const char TELUGU_LETTER_VOCALIC_RR = '\u0C60';
+            public const char TELUGU_LETTER_YA = '\u0C2F';
+            public const char TELUGU_SIGN_ANUSVARA = '\u0C02';
+            public const char TELUGU_SIGN_CANDRABINDU = '\u0C01';
+            public const char TELUGU_SIGN_VIRAMA = '\u0C4D';
+            public const char TELUGU_SIGN_VISARGA = '\u0C03';
+            public const char TELUGU_VOWEL_SIGN_AA = '\u0C3E';
+            public const char TELUGU_VOWEL_SIGN_AI = '\u0C48';
+            public const char TELUGU_VOWEL_SIGN_AU = '\u0C4C';
+            public const char TELUGU_VOWEL_SIGN_E = '\u0C46';
+            public const char TELUGU_VOWEL_SIGN_EE = '\u0C47';
+            public const char TELUGU_VOWEL_SIGN_I = '\u0C3F';
+            public const char TELUGU_VOWEL_SIGN_II = '\u0C40';
+            public const char TELUGU_VOWEL_SIGN_O = '\u0C4A';
+            public const char TELUGU_VOWEL_SIGN_OO = '\u0C4B';
+            public const char TELUGU_VOWEL_SIGN_U = '\u0C41';
+            public const char TELUGU_VOWEL_SIGN_UU = '\u0C42';
+            public const char TELUGU_VOWEL_SIGN_VOCALIC_R = '\u0C43';
+            public const char TELUGU_VOWEL_SIGN_VOCALIC_RR = '\u0C44';
+            /// <summary>
+            /// The Thaana vowel signs (the FILI names) and SUKUN are combining marks and attach to
+            /// the letter stored before them.
+            /// </summary>
+            public const char THAANA_AABAAFILI = '\u07A7';
+            public const char THAANA_ABAFILI = '\u07A6';
+            public const char THAANA_EBEFILI = '\u07AC';
+            public const char THAANA_EEBEEFILI = '\u07A9';
+            public const char THAANA_EYBEYFILI = '\u07AD';
+            public const char THAANA_IBIFILI = '\u07A8';
+            public const char THAANA_LETTER_AINU = '\u07A2';
+            public const char THAANA_LETTER_ALIFU = '\u0787';
+            public const char THAANA_LETTER_BAA = '\u0784';
+            public const char THAANA_LETTER_CHAVIYANI = '\u0797';
+            public const char THAANA_LETTER_DAADHU = '\u079F';
+            public const char THAANA_LETTER_DAVIYANI = '\u0791';
+            public const char THAANA_LETTER_DHAALU = '\u078B';
+            public const char THAANA_LETTER_FAAFU = '\u078A';
+            public const char THAANA_LETTER_GAAFU = '\u078E';
+            public const char THAANA_LETTER_GHAINU = '\u07A3';
+            public const char THAANA_LETTER_GNAVIYANI = '\u078F';
+            public const char THAANA_LETTER_HAA = '\u0780';
+            public const char THAANA_LETTER_HHAA = '\u0799';
+            public const char THAANA_LETTER_JAVIYANI = '\u0796';
+            public const char THAANA_LETTER_KAAFU = '\u0786';
+            public const char THAANA_LETTER_KHAA = '\u079A';
+            public const char THAANA_LETTER_LAAMU = '\u078D';
+            public const char THAANA_LETTER_LHAVIYANI = '\u0785';
+            public const char THAANA_LETTER_MEEMU = '\u0789';
+            public const char THAANA_LETTER_NAA = '\u07B1';
+            public const char THAANA_LETTER_NOONU = '\u0782';
+            public const char THAANA_LETTER_PAVIYANI = '\u0795';
+            public const char THAANA_LETTER_QAAFU = '\u07A4';
+            public const char THAANA_LETTER_RAA = '\u0783';
+            public const char THAANA_LETTER_SAADHU = '\u079E';
+            public const char THAANA_LETTER_SEENU = '\u0790';
+            public const char THAANA_LETTER_SHAVIYANI = '\u0781';
+            public const char THAANA_LETTER_SHEENU = '\u079D';
+            public const char THAANA_LETTER_TAVIYANI = '\u0793';
+            public const char THAANA_LETTER_THAA = '\u078C';
+            public const char THAANA_LETTER_THAALU = '\u079B';
+            public const char THAANA_LETTER_TO = '\u07A0';
+            public const char THAANA_LETTER_TTAA = '\u0798';
+            public const char THAANA_LETTER_VAAVU = '\u0788';
+            public const char THAANA_LETTER_WAAVU = '\u07A5';
+            public const char THAANA_LETTER_YAA = '\u0794';
+            public const char THAANA_LETTER_ZAA = '\u079C';
+            public const char THAANA_LETTER_ZAVIYANI = '\u0792';
+            public const char THAANA_LETTER_ZO = '\u07A1';
+            public const char THAANA_OABOAFILI = '\u07AF';
+            public const char THAANA_OBOFILI = '\u07AE';
+            public const char THAANA_OOBOOFILI = '\u07AB';
+            public const char THAANA_SUKUN = '\u07B0';
+            public const char THAANA_UBUFILI = '\u07AA';
+            public const char THAI_CHARACTER_ANGKHANKHU = '\u0E5A';
+            public const char THAI_CHARACTER_BO_BAIMAI = '\u0E1A';
+            public const char THAI_CHARACTER_CHO_CHAN = '\u0E08';
+            public const char THAI_CHARACTER_CHO_CHANG = '\u0E0A';
+            public const char THAI_CHARACTER_CHO_CHING = '\u0E09';
+            public const char THAI_CHARACTER_CHO_CHOE = '\u0E0C';
+            public const char THAI_CHARACTER_DO_CHADA = '\u0E0E';
+            public const char THAI_CHARACTER_DO_DEK = '\u0E14';
+            public const char THAI_CHARACTER_FONGMAN = '\u0E4F';
+            public const char THAI_CHARACTER_FO_FA = '\u0E1D';
+            public const char THAI_CHARACTER_FO_FAN = '\u0E1F';
+            public const char THAI_CHARACTER_HO_HIP = '\u0E2B';
+            public const char THAI_CHARACTER_HO_NOKHUK = '\u0E2E';
+            public const char THAI_CHARACTER_KHOMUT = '\u0E5B';
+            public const char THAI_CHARACTER_KHO_KHAI = '\u0E02';
+            public const char THAI_CHARACTER_KHO_KHON = '\u0E05';
+            public const char THAI_CHARACTER_KHO_KHUAT = '\u0E03';
+            public const char THAI_CHARACTER_KHO_KHWAI = '\u0E04';
+            public const char THAI_CHARACTER_KHO_RAKHANG = '\u0E06';
+            public const char THAI_CHARACTER_KO_KAI = '\u0E01';
+            public const char THAI_CHARACTER_LAKKHANGYAO = '\u0E45';
+            public const char THAI_CHARACTER_LO_CHULA = '\u0E2C';
+            public const char THAI_CHARACTER_LO_LING = '\u0E25';
+            public const char THAI_CHARACTER_LU = '\u0E26';
+            public const char THAI_CHARACTER_MAITAIKHU = '\u0E47';
+            public const char THAI_CHARACTER_MAIYAMOK = '\u0E46';
+            public const char THAI_CHARACTER_MAI_CHATTAWA = '\u0E4B';
+            public const char THAI_CHARACTER_MAI_EK = '\u0E48';
+            public const char THAI_CHARACTER_MAI_HAN_AKAT = '\u0E31';
+            public const char THAI_CHARACTER_MAI_THO = '\u0E49';
+            public const char THAI_CHARACTER_MAI_TRI = '\u0E4A';
+            public const char THAI_CHARACTER_MO_MA = '\u0E21';
+            public const char THAI_CHARACTER_NGO_NGU = '\u0E07';
+            public const char THAI_CHARACTER_NIKHAHIT = '\u0E4D';
+            public const char THAI_CHARACTER_NO_NEN = '\u0E13';
+            public const char THAI_CHARACTER_NO_NU = '\u0E19';
+            public const char THAI_CHARACTER_O_ANG = '\u0E2D';
+            public const char THAI_CHARACTER_PAIYANNOI = '\u0E2F';
+            public const char THAI_CHARACTER_PHINTHU = '\u0E3A';
+            public const char THAI_CHARACTER_PHO_PHAN = '\u0E1E';
+            public const char THAI_CHARACTER_PHO_PHUNG = '\u0E1C';
+            public const char THAI_CHARACTER_PHO_SAMPHAO = '\u0E20';
+            public const char THAI_CHARACTER_PO_PLA = '\u0E1B';
+            public const char THAI_CHARACTER_RO_RUA = '\u0E23';
+            public const char THAI_CHARACTER_RU = '\u0E24';
+            public const char THAI_CHARACTER_SARA_A = '\u0E30';
+            public const char THAI_CHARACTER_SARA_AA = '\u0E32';
+            /// <summary>
+            /// SARA_E, SARA_AE, SARA_O and both SARA_AI forms (0x0E40 to 0x0E44) are stored before
+            /// the consonant they are spoken after. Text built by appending a vowel after its
+            /// consonant puts these five in the wrong place.
+            /// </summary>
+            public const char THAI_CHARACTER_SARA_AE = '\u0E41';
+            public const char THAI_CHARACTER_SARA_AI_MAIMALAI = '\u0E44';
+            public const char THAI_CHARACTER_SARA_AI_MAIMUAN = '\u0E43';
+            public const char THAI_CHARACTER_SARA_AM = '\u0E33';
+            public const char THAI_CHARACTER_SARA_E = '\u0E40';
+            public const char THAI_CHARACTER_SARA_I = '\u0E34';
+            public const char THAI_CHARACTER_SARA_II = '\u0E35';
+            public const char THAI_CHARACTER_SARA_O = '\u0E42';
+            public const char THAI_CHARACTER_SARA_U = '\u0E38';
+            public const char THAI_CHARACTER_SARA_UE = '\u0E36';
+            public const char THAI_CHARACTER_SARA_UEE = '\u0E37';
+            public const char THAI_CHARACTER_SARA_UU = '\u0E39';
+            public const char THAI_CHARACTER_SO_RUSI = '\u0E29';
+            public const char THAI_CHARACTER_SO_SALA = '\u0E28';
+            public const char THAI_CHARACTER_SO_SO = '\u0E0B';
+            public const char THAI_CHARACTER_SO_SUA = '\u0E2A';
+            public const char THAI_CHARACTER_THANTHAKHAT = '\u0E4C';
+            public const char THAI_CHARACTER_THO_NANGMONTHO = '\u0E11';
+            public const char THAI_CHARACTER_THO_PHUTHAO = '\u0E12';
+            public const char THAI_CHARACTER_THO_THAHAN = '\u0E17';
+            public const char THAI_CHARACTER_THO_THAN = '\u0E10';
+            public const char THAI_CHARACTER_THO_THONG = '\u0E18';
+            public const char THAI_CHARACTER_THO_THUNG = '\u0E16';
+            public const char THAI_CHARACTER_TO_PATAK = '\u0E0F';
+            public const char THAI_CHARACTER_TO_TAO = '\u0E15';
+            public const char THAI_CHARACTER_WO_WAEN = '\u0E27';
+            public const char THAI_CHARACTER_YAMAKKAN = '\u0E4E';
+            public const char THAI_CHARACTER_YO_YAK = '\u0E22';
+            public const char THAI_CHARACTER_YO_YING = '\u0E0D';
+            public const char THAI_CURRENCY_SYMBOL_BAHT = '\u0E3F';
+            public const char THAI_DIGIT_EIGHT = '\u0E58';
+            public const char THAI_DIGIT_FIVE = '\u0E55';
+            public const char THAI_DIGIT_FOUR = '\u0E54';
+            public const char THAI_DIGIT_NINE = '\u0E59';
+            public const char THAI_DIGIT_ONE = '\u0E51';
+            public const char THAI_DIGIT_SEVEN = '\u0E57';
+            public const char THAI_DIGIT_SIX = '\u0E56';
+            public const char THAI_DIGIT_THREE = '\u0E53';
+            public const char THAI_DIGIT_TWO = '\u0E52';
+            /// <summary>
+            /// ZERO to NINE are consecutive from 0x0E50, so the value is the code minus
+            /// THAI_DIGIT_ZERO, for example 0x0E57 - 0x0E50 = 7.
+            /// </summary>
+            public const char THAI_DIGIT_ZERO = '\u0E50';
+            public const char THEREFORE = '\u2234';
+            public const char THERE_DOES_NOT_EXIST = '\u2204';
+            public const char THERE_EXISTS = '\u2203';
+            public const char THERMODYNAMIC = '\u29E7';
+            /// <summary>
+            /// THIN_SPACE and THREE_PER_EM_SPACE are space separators, so char.IsWhiteSpace returns
+            /// true for them. Trim and split methods that use that test will remove or split on
+            /// them as well as on the ASCII space.
+            /// </summary>
+            public const char THIN_SPACE = '\u2009';
+            public const char THREE_CONSECUTIVE_EQUALS_SIGNS = '\u2A76';
+            public const char THREE_DIMENSIONAL_ANGLE = '\u27C0';
+            public const char THREE_DOT_PUNCTUATION = '\u2056';
+            public const char THREE_D_BOTTOM_LIGHTED_RIGHTWARDS_ARROWHEAD = '\u27A3';
+            public const char THREE_D_TOP_LIGHTED_RIGHTWARDS_ARROWHEAD = '\u27A2';
+            public const char THREE_PER_EM_SPACE = '\u2004';
+            public const char THREE_RIGHTWARDS_ARROWS = '\u21F6';
+            public const char THUNDERSTORM = '\u2608';
+            public const char TIBETAN_ASTROLOGICAL_SIGN_SDONG_TSHUGS = '\u0F19';
+            public const char TIBETAN_ASTROLOGICAL_SIGN_SGRA_GCAN__CHAR_RTAGS = '\u0F17';
+            public const char TIBETAN_ASTROLOGICAL_SIGN__KHYUD_PA = '\u0F18';
+            public const char TIBETAN_CANTILLATION_SIGN_CANG_TE_U = '\u0FC2';
+            public const char TIBETAN_CANTILLATION_SIGN_HEAVY_BEAT = '\u0FC0';
+            public const char TIBETAN_CANTILLATION_SIGN_LIGHT_BEAT = '\u0FC1';
+            public const char TIBETAN_CANTILLATION_SIGN_SBUB__CHAL = '\u0FC3';
+            public const char TIBETAN_DIGIT_EIGHT = '\u0F28';
+            public const char TIBETAN_DIGIT_FIVE = '\u0F25';
+            public const char TIBETAN_DIGIT_FOUR = '\u0F24';
+            /// <summary>
+            /// The half digits do not run from zero: HALF_ONE to HALF_NINE are 0x0F2A to 0x0F32,
+            /// and HALF_ZERO comes after them at 0x0F33. For one to nine, subtract 0x0F29 (0x0F30 -
+            /// 0x0F29 = 7 for HALF_SEVEN). Zero must be handled by itself.
+            /// </summary>
+            public const char TIBETAN_DIGIT_HALF_EIGHT = '\u0F31';
+            public const char TIBETAN_DIGIT_HALF_FIVE = '\u0F2E';
+            public const char TIBETAN_DIGIT_HALF_FOUR = '\u0F2D';
+            public const char TIBETAN_DIGIT_HALF_NINE = '\u0F32';
+            public const char TIBETAN_DIGIT_HALF_ONE = '\u0F2A';
+            public const char TIBETAN_DIGIT_HALF_SEVEN = '\u0F30';
+            public const char TIBETAN_DIGIT_HALF_SIX = '\u0F2F';
+            public const char TIBETAN_DIGIT_HALF_THREE = '\u0F2C';
+            public const char TIBETAN_DIGIT_HALF_TWO = '\u0F2B';
+            public const char TIBETAN_DIGIT_HALF_ZERO = '\u0F33';
+            public const char TIBETAN_DIGIT_NINE = '\u0F29';
+            public const char TIBETAN_DIGIT_ONE = '\u0F21';
+            public const char TIBETAN_DIGIT_SEVEN = '\u0F27';
+            public const char TIBETAN_DIGIT_SIX = '\u0F26';
+            public const char TIBETAN_DIGIT_THREE = '\u0F23';
+            public const char TIBETAN_DIGIT_TWO = '\u0F22';
+            /// <summary>
+            /// The whole digits ZERO to NINE are consecutive from 0x0F20, so a digit's value is its
+            /// code minus TIBETAN_DIGIT_ZERO, for example 0x0F27 - 0x0F20 = 7. The half digits
+            /// above do not follow this rule.
+            /// </summary>
+            public const char TIBETAN_DIGIT_ZERO = '\u0F20';
+            public const char TIBETAN_KU_RU_KHA = '\u0FBE';
+            public const char TIBETAN_KU_RU_KHA_BZHI_MIG_CAN = '\u0FBF';
+            public const char TIBETAN_LETTER_A = '\u0F68';
+            public const char TIBETAN_LETTER_BA = '\u0F56';
+            public const char TIBETAN_LETTER_BHA = '\u0F57';
+            public const char TIBETAN_LETTER_CA = '\u0F45';
+            public const char TIBETAN_LETTER_CHA = '\u0F46';
+            public const char TIBETAN_LETTER_DA = '\u0F51';
+            public const char TIBETAN_LETTER_DDA = '\u0F4C';
+            public const char TIBETAN_LETTER_DDHA = '\u0F4D';
+            public const char TIBETAN_LETTER_DHA = '\u0F52';
+            public const char TIBETAN_LETTER_DZA = '\u0F5B';
+            public const char TIBETAN_LETTER_DZHA = '\u0F5C';
+            public const char TIBETAN_LETTER_FIXED_FORM_RA = '\u0F6A';
+            public const char TIBETAN_LETTER_GA = '\u0F42';
+            public const char TIBETAN_LETTER_GHA = '\u0F43';
+            public const char TIBETAN_LETTER_HA = '\u0F67';
+            public const char TIBETAN_LETTER_JA = '\u0F47';
+            public const char TIBETAN_LETTER_KA = '\u0F40';
+            public const char TIBETAN_LETTER_KHA = '\u0F41';
+            public const char TIBETAN_LETTER_KSSA = '\u0F69';
+            public const char TIBETAN_LETTER_LA = '\u0F63';
+            public const char TIBETAN_LETTER_MA = '\u0F58';
+            public const char TIBETAN_LETTER_NA = '\u0F53';
+            public const char TIBETAN_LETTER_NGA = '\u0F44';
+            public const char TIBETAN_LETTER_NNA = '\u0F4E';
+            public const char TIBETAN_LETTER_NYA = '\u0F49';
+            public const char TIBETAN_LETTER_PA = '\u0F54';
+            public const char TIBETAN_LETTER_PHA = '\u0F55';
+            public const char TIBETAN_LETTER_RA = '\u0F62';
+            public const char TIBETAN_LETTER_SA = '\u0F66';
+            public const char TIBETAN_LETTER_SHA = '\u0F64';
+            public const char TIBETAN_LETTER_SSA = '\u0F65';
+            public const char TIBETAN_LETTER_TA = '\u0F4F';
+            public const char TIBETAN_LETTER_THA = '\u0F50';
+            public const char TIBETAN_LETTER_TSA = '\u0F59';
+            public const char TIBETAN_LETTER_TSHA = '\u0F5A';
+            public const char TIBETAN_LETTER_TTA = '\u0F4A';
+            public const char TIBETAN_LETTER_TTHA = '\u0F4B';
+            public const char TIBETAN_LETTER_WA = '\u0F5D';
+            public const char TIBETAN_LETTER_YA = '\u0F61';
+            public const char TIBETAN_LETTER_ZA = '\u0F5F';
+            public const char TIBETAN_LETTER_ZHA = '\u0F5E';
+            public const char TIBETAN_LETTER__A = '\u0F60';
+            public const char TIBETAN_LOGOTYPE_SIGN_CHAD_RTAGS = '\u0F15';
+            public const char TIBETAN_LOGOTYPE_SIGN_LHAG_RTAGS = '\u0F16';
+            public const char TIBETAN_MARK_ANG_KHANG_GYAS = '\u0F3D';
+            public const char TIBETAN_MARK_ANG_KHANG_GYON = '\u0F3C';
+            public const char TIBETAN_MARK_BKA__SHOG_YIG_MGO = '\u0F0A';
+            public const char TIBETAN_MARK_BSDUS_RTAGS = '\u0F34';
+            public const char TIBETAN_MARK_BSKA__SHOG_GI_MGO_RGYAN = '\u0FD0';
+            public const char TIBETAN_MARK_BSKUR_YIG_MGO = '\u0F09';
+            public const char TIBETAN_MARK_CARET_YIG_MGO_PHUR_SHAD_MA = '\u0F06';
+            public const char TIBETAN_MARK_CARET__DZUD_RTAGS_BZHI_MIG_CAN = '\u0F36';
+            public const char TIBETAN_MARK_CARET__DZUD_RTAGS_ME_LONG_CAN = '\u0F13';
+            public const char TIBETAN_MARK_CHE_MGO = '\u0F38';
+            public const char TIBETAN_MARK_CLOSING_YIG_MGO_SGAB_MA = '\u0F05';
+            public const char TIBETAN_MARK_DELIMITER_TSHEG_BSTAR = '\u0F0C';
+            public const char TIBETAN_MARK_GTER_TSHEG = '\u0F14';
+            public const char TIBETAN_MARK_GTER_YIG_MGO_TRUNCATED_A = '\u0F01';
+            public const char TIBETAN_MARK_GTER_YIG_MGO__UM_GTER_TSHEG_MA = '\u0F03';
+            public const char TIBETAN_MARK_GTER_YIG_MGO__UM_RNAM_BCAD_MA = '\u0F02';
+            public const char TIBETAN_MARK_GUG_RTAGS_GYAS = '\u0F3B';
+            public const char TIBETAN_MARK_GUG_RTAGS_GYON = '\u0F3A';
+            public const char TIBETAN_MARK_HALANTA = '\u0F84';
+            public const char TIBETAN_MARK_INITIAL_YIG_MGO_MDUN_MA = '\u0F04';
+            public const char TIBETAN_MARK_INTERSYLLABIC_TSHEG = '\u0F0B';
+            public const char TIBETAN_MARK_MNYAM_YIG_GI_MGO_RGYAN = '\u0FD1';
+            public const char TIBETAN_MARK_NGAS_BZUNG_NYI_ZLA = '\u0F35';
+            public const char TIBETAN_MARK_NGAS_BZUNG_SGOR_RTAGS = '\u0F37';
+            public const char TIBETAN_MARK_NYIS_SHAD = '\u0F0E';
+            public const char TIBETAN_MARK_NYIS_TSHEG_SHAD = '\u0F10';
+            public const char TIBETAN_MARK_PALUTA = '\u0F85';
+            public const char TIBETAN_MARK_RGYA_GRAM_SHAD = '\u0F12';
+            public const char TIBETAN_MARK_RIN_CHEN_SPUNGS_SHAD = '\u0F11';
+            public const char TIBETAN_MARK_SBRUL_SHAD = '\u0F08';
+            public const char TIBETAN_MARK_SHAD = '\u0F0D';
+            public const char TIBETAN_MARK_TSA__PHRU = '\u0F39';
+            public const char TIBETAN_MARK_TSHEG_SHAD = '\u0F0F';
+            public const char TIBETAN_MARK_YIG_MGO_TSHEG_SHAD_MA = '\u0F07';
+            public const char TIBETAN_SIGN_GRU_CAN_RGYINGS = '\u0F8A';
+            public const char TIBETAN_SIGN_GRU_MED_RGYINGS = '\u0F8B';
+            public const char TIBETAN_SIGN_LCE_TSA_CAN = '\u0F88';
+            public const char TIBETAN_SIGN_LCI_RTAGS = '\u0F86';
+            public const char TIBETAN_SIGN_MAR_TSHES = '\u0F3F';
+            public const char TIBETAN_SIGN_MCHU_CAN = '\u0F89';
+            public const char TIBETAN_SIGN_NYI_ZLA_NAA_DA = '\u0F82';
+            public const char TIBETAN_SIGN_RDEL_DKAR_GCIG = '\u0F1A';
+            public const char TIBETAN_SIGN_RDEL_DKAR_GNYIS = '\u0F1B';
+            public const char TIBETAN_SIGN_RDEL_DKAR_GSUM = '\u0F1C';
+            public const char TIBETAN_SIGN_RDEL_DKAR_RDEL_NAG = '\u0F1F';
+            public const char TIBETAN_SIGN_RDEL_NAG_GCIG = '\u0F1D';
+            public const char TIBETAN_SIGN_RDEL_NAG_GNYIS = '\u0F1E';
+            public const char TIBETAN_SIGN_RDEL_NAG_GSUM = '\u0FCF';
+            public const char TIBETAN_SIGN_RJES_SU_NGA_RO = '\u0F7E';
+            public const char TIBETAN_SIGN_RNAM_BCAD = '\u0F7F';
+            public const char TIBETAN_SIGN_SNA_LDAN = '\u0F83';
+            public const char TIBETAN_SIGN_YANG_RTAGS = '\u0F87';
+            public const char TIBETAN_SIGN_YAR_TSHES = '\u0F3E';
+            /// <summary>
+            /// Each subjoined letter is 0x50 above the plain Tibetan letter of the same name, for
+            /// example 0x0F90 - 0x0F40 for KA and 0x0FB8 - 0x0F68 for A. The fixed forms break
+            /// this: subjoined FIXED_FORM_RA is 0x0FBC and plain FIXED_FORM_RA is 0x0F6A, a gap of
+            /// 0x52. The subjoined fixed WA and YA have no plain partner at all.
+            /// </summary>
+            public const char TIBETAN_SUBJOINED_LETTER_A = '\u0FB8';
+            public const char TIBETAN_SUBJOINED_LETTER_BA = '\u0FA6';
+            public const char TIBETAN_SUBJOINED_LETTER_BHA = '\u0FA7';
+            public const char TIBETAN_SUBJOINED_LETTER_CA = '\u0F95';
+            public const char TIBETAN_SUBJOINED_LETTER_CHA = '\u0F96';
+            public const char TIBETAN_SUBJOINED_LETTER_DA = '\u0FA1';
+            public const char TIBETAN_SUBJOINED_LETTER_DDA = '\u0F9C';
+            public const char TIBETAN_SUBJOINED_LETTER_DDHA = '\u0F9D';
+            public const char TIBETAN_SUBJOINED_LETTER_DHA = '\u0FA2';
+            public const char TIBETAN_SUBJOINED_LETTER_DZA = '\u0FAB';
+            public const char TIBETAN_SUBJOINED_LETTER_DZHA = '\u0FAC';
+            public const char TIBETAN_SUBJOINED_LETTER_FIXED_FORM_RA = '\u0FBC';
+            public const char TIBETAN_SUBJOINED_LETTER_FIXED_FORM_WA = '\u0FBA';
+            public const char TIBETAN_SUBJOINED_LETTER_FIXED_FORM_YA = '\u0FBB';
+            public const char TIBETAN_SUBJOINED_LETTER_GA = '\u0F92';
+            public const char TIBETAN_SUBJOINED_LETTER_GHA = '\u0F93';
+            public const char TIBETAN_SUBJOINED_LETTER_HA = '\u0FB7';
+            public const char TIBETAN_SUBJOINED_LETTER_JA = '\u0F97';
+            public const char TIBETAN_SUBJOINED_LETTER_KA = '\u0F90';
+            public const char TIBETAN_SUBJOINED_LETTER_KHA = '\u0F91';
+            public const char TIBETAN_SUBJOINED_LETTER_KSSA = '\u0FB9';
+            public const char TIBETAN_SUBJOINED_LETTER_LA = '\u0FB3';
+            public const char TIBETAN_SUBJOINED_LETTER_MA = '\u0FA8';
+            public const char TIBETAN_SUBJOINED_LETTER_NA = '\u0FA3';
+            public const char TIBETAN_SUBJOINED_LETTER_NGA = '\u0F94';
+            public const char TIBETAN_SUBJOINED_LETTER_NNA = '\u0F9E';
+            public const char TIBETAN_SUBJOINED_LETTER_NYA = '\u0F99';
+            public const char TIBETAN_SUBJOINED_LETTER_PA = '\u0FA4';
+            public const char TIBETAN_SUBJOINED_LETTER_PHA = '\u0FA5';
+            public const char TIBETAN_SUBJOINED_LETTER_RA = '\u0FB2';
+            public const char TIBETAN_SUBJOINED_LETTER_SA = '\u0FB6';
+            public const char TIBETAN_SUBJOINED_LETTER_SHA = '\u0FB4';
+            public const char TIBETAN_SUBJOINED_LETTER_SSA = '\u0FB5';
+            public const char TIBETAN_SUBJOINED_LETTER_TA = '\u0F9F';
+            public const char TIBETAN_SUBJOINED_LETTER_THA = '\u0FA0';
+            public const char TIBETAN_SUBJOINED_LETTER_TSA = '\u0FA9';
+            public const char TIBETAN_SUBJOINED_LETTER_TSHA = '\u0FAA';
+            public const char TIBETAN_SUBJOINED_LETTER_TTA = '\u0F9A';
+            public const char TIBETAN_SUBJOINED_LETTER_TTHA = '\u0F9B';
+            public const char TIBETAN_SUBJOINED_LETTER_WA = '\u0FAD';
+            public const char TIBETAN_SUBJOINED_LETTER_YA = '\u0FB1';
+            public const char TIBETAN_SUBJOINED_LETTER_ZA = '\u0FAF';
+            public const char TIBETAN_SUBJOINED_LETTER_ZHA = '\u0FAE';
+            public const char TIBETAN_SUBJOINED_LETTER__A = '\u0FB0';
+            public const char TIBETAN_SYLLABLE_OM = '\u0F00';
+            public const char TIBETAN_SYMBOL_DRIL_BU = '\u0FC4';
+            public const char TIBETAN_SYMBOL_NOR_BU = '\u0FC9';
+            public const char TIBETAN_SYMBOL_NOR_BU_BZHI__KHYIL = '\u0FCC';
+            public const char TIBETAN_SYMBOL_NOR_BU_GSUM__KHYIL = '\u0FCB';
+            public const char TIBETAN_SYMBOL_NOR_BU_NYIS__KHYIL = '\u0FCA';
+            public const char TIBETAN_SYMBOL_PADMA_GDAN = '\u0FC6';
+            public const char TIBETAN_SYMBOL_PHUR_PA = '\u0FC8';
+            public const char TIBETAN_SYMBOL_RDO_RJE = '\u0FC5';
+            public const char TIBETAN_SYMBOL_RDO_RJE_RGYA_GRAM = '\u0FC7';
+            public const char TIBETAN_VOWEL_SIGN_AA = '\u0F71';
+            public const char TIBETAN_VOWEL_SIGN_E = '\u0F7A';
+            public const char TIBETAN_VOWEL_SIGN_EE = '\u0F7B';
+            public const char TIBETAN_VOWEL_SIGN_I = '\u0F72';
+            public const char TIBETAN_VOWEL_SIGN_II = '\u0F73';
+            public const char TIBETAN_VOWEL_SIGN_O = '\u0F7C';
+            public const char TIBETAN_VOWEL_SIGN_OO = '\u0F7D';
+            public const char TIBETAN_VOWEL_SIGN_REVERSED_I = '\u0F80';
+            public const char TIBETAN_VOWEL_SIGN_REVERSED_II = '\u0F81';
+            public const char TIBETAN_VOWEL_SIGN_U = '\u0F74';
+            public const char TIBETAN_VOWEL_SIGN_UU = '\u0F75';
+            public const char TIBETAN_VOWEL_SIGN_VOCALIC_L = '\u0F78';
+            public const char TIBETAN_VOWEL_SIGN_VOCALIC_LL = '\u0F79';
+            public const char TIBETAN_VOWEL_SIGN_VOCALIC_R = '\u0F76';
+            public const char TIBETAN_VOWEL_SIGN_VOCALIC_RR = '\u0F77';
+            public const char TIE_OVER_INFINITY = '\u29DD';
+            public const char TIFINAGH_LETTER_AHAGGAR_YAZH = '\u2D4B';
+            public const char TIFINAGH_LETTER_AYER_YAGH = '\u2D58';
+            public const char TIFINAGH_LETTER_BERBER_ACADEMY_YAH = '\u2D41';
+            public const char TIFINAGH_LETTER_BERBER_ACADEMY_YAJ = '\u2D35';
+            public const char TIFINAGH_LETTER_TAWELLEMET_YAZ = '\u2D64';
+            public const char TIFINAGH_LETTER_TUAREG_YAGH = '\u2D57';
+            public const char TIFINAGH_LETTER_TUAREG_YAGN = '\u2D50';
+            public const char TIFINAGH_LETTER_TUAREG_YAH = '\u2D42';
+            public const char TIFINAGH_LETTER_TUAREG_YAK = '\u2D3E';
+            public const char TIFINAGH_LETTER_TUAREG_YAKH = '\u2D46';
+            public const char TIFINAGH_LETTER_TUAREG_YANG = '\u2D51';
+            public const char TIFINAGH_LETTER_TUAREG_YAQ = '\u2D48';
+            public const char TIFINAGH_LETTER_TUAREG_YAZH = '\u2D4C';
+            public const char TIFINAGH_LETTER_YA = '\u2D30';
+            public const char TIFINAGH_LETTER_YAA = '\u2D44';
+            public const char TIFINAGH_LETTER_YAB = '\u2D31';
+            public const char TIFINAGH_LETTER_YABH = '\u2D32';
+            public const char TIFINAGH_LETTER_YACH = '\u2D5E';
+            public const char TIFINAGH_LETTER_YAD = '\u2D37';
+            public const char TIFINAGH_LETTER_YADD = '\u2D39';
+            public const char TIFINAGH_LETTER_YADDH = '\u2D3A';
+            public const char TIFINAGH_LETTER_YADH = '\u2D38';
+            public const char TIFINAGH_LETTER_YAF = '\u2D3C';
+            public const char TIFINAGH_LETTER_YAG = '\u2D33';
+            public const char TIFINAGH_LETTER_YAGH = '\u2D56';
+            public const char TIFINAGH_LETTER_YAGHH = '\u2D34';
+            public const char TIFINAGH_LETTER_YAH = '\u2D40';
+            public const char TIFINAGH_LETTER_YAHH = '\u2D43';
+            public const char TIFINAGH_LETTER_YAJ = '\u2D36';
+            public const char TIFINAGH_LETTER_YAK = '\u2D3D';
+            public const char TIFINAGH_LETTER_YAKH = '\u2D45';
+            public const char TIFINAGH_LETTER_YAKHH = '\u2D3F';
+            public const char TIFINAGH_LETTER_YAL = '\u2D4D';
+            public const char TIFINAGH_LETTER_YAM = '\u2D4E';
+            public const char TIFINAGH_LETTER_YAN = '\u2D4F';
+            public const char TIFINAGH_LETTER_YAP = '\u2D52';
+            public const char TIFINAGH_LETTER_YAQ = '\u2D47';
+            public const char TIFINAGH_LETTER_YAR = '\u2D54';
+            public const char TIFINAGH_LETTER_YARR = '\u2D55';
+            public const char TIFINAGH_LETTER_YAS = '\u2D59';
+            public const char TIFINAGH_LETTER_YASH = '\u2D5B';
+            public const char TIFINAGH_LETTER_YASS = '\u2D5A';
+            public const char TIFINAGH_LETTER_YAT = '\u2D5C';
+            public const char TIFINAGH_LETTER_YATH = '\u2D5D';
+            public const char TIFINAGH_LETTER_YATT = '\u2D5F';
+            public const char TIFINAGH_LETTER_YAV = '\u2D60';
+            public const char TIFINAGH_LETTER_YAW = '\u2D61';
+            public const char TIFINAGH_LETTER_YAY = '\u2D62';
+            public const char TIFINAGH_LETTER_YAZ = '\u2D63';
+            public const char TIFINAGH_LETTER_YAZH = '\u2D4A';
+            public const char TIFINAGH_LETTER_YAZZ = '\u2D65';
+            public const char TIFINAGH_LETTER_YEY = '\u2D3B';
+            public const char TIFINAGH_LETTER_YI = '\u2D49';
+            public const char TIFINAGH_LETTER_YU = '\u2D53';
+            public const char TIFINAGH_MODIFIER_LETTER_LABIALIZATION_MARK = '\u2D6F';
+            public const char TIGHT_TRIFOLIATE_SNOWFLAKE = '\u2745';
+            /// <summary>
+            /// This is the same value as the literal '~', so comparisons with either spelling
+            /// match.
+            /// </summary>
+            public const char TILDE = '\u007E';
+            public const char TILDE_OPERATOR = '\u223C';
+            public const char TILDE_OPERATOR_ABOVE_RIGHTWARDS_ARROW = '\u2972';
+            public const char TILDE_OPERATOR_WITH_DOT_ABOVE = '\u2A6A';
+            public const char TILDE_OPERATOR_WITH_RISING_DOTS = '\u2A6B';
+            public const char TIMES_WITH_LEFT_HALF_BLACK = '\u29D4';
+            public const char TIMES_WITH_RIGHT_HALF_BLACK = '\u29D5';
+            public const char TINY = '\u29FE';
+            public const char TIRONIAN_SIGN_ET = '\u204A';
+            public const char TOP_ARC_ANTICLOCKWISE_ARROW = '\u293A';
+            public const char TOP_ARC_ANTICLOCKWISE_ARROW_WITH_PLUS = '\u293D';
+            public const char TOP_ARC_CLOCKWISE_ARROW_WITH_MINUS = '\u293C';
+            public const char TOP_HALF_INTEGRAL = '\u2320';
+            public const char TOP_LEFT_CORNER = '\u231C';
+            public const char TOP_LEFT_CROP = '\u230F';
+            public const char TOP_RIGHT_CORNER = '\u231D';
+            public const char TOP_RIGHT_CROP = '\u230E';
+            public const char TOP_SQUARE_BRACKET = '\u23B4';
+            public const char TOTAL_RUNOUT = '\u2330';
+            public const char TRADE_MARK_SIGN = '\u2122';
+            public const char TRANSVERSAL_INTERSECTION = '\u2ADB';
+            public const char TRIANGLE_HEADED_RIGHTWARDS_ARROW = '\u279D';
+            public const char TRIANGLE_WITH_DOT_ABOVE = '\u29CA';
+            public const char TRIANGLE_WITH_SERIFS_AT_BOTTOM = '\u29CD';
+            public const char TRIANGLE_WITH_UNDERBAR = '\u29CB';
+            public const char TRIANGULAR_BULLET = '\u2023';
+            public const char TRICOLON = '\u205D';
+            public const char TRIGRAM_FOR_EARTH = '\u2637';
+            public const char TRIGRAM_FOR_FIRE = '\u2632';
+            public const char TRIGRAM_FOR_HEAVEN = '\u2630';
+            public const char TRIGRAM_FOR_LAKE = '\u2631';
+            public const char TRIGRAM_FOR_MOUNTAIN = '\u2636';
+            public const char TRIGRAM_FOR_THUNDER = '\u2633';
+            public const char TRIGRAM_FOR_WATER = '\u2635';
+            public const char TRIGRAM_FOR_WIND = '\u2634';
+            public const char TRIPLE_COLON_OPERATOR = '\u2AF6';
+            public const char TRIPLE_HORIZONTAL_BAR_WITH_DOUBLE_VERTICAL_STROKE = '\u2A68';
+            public const char TRIPLE_HORIZONTAL_BAR_WITH_TRIPLE_VERTICAL_STROKE = '\u2A69';
+            public const char TRIPLE_INTEGRAL = '\u222D';
+            public const char TRIPLE_NESTED_GREATER_THAN = '\u2AF8';
+            public const char TRIPLE_NESTED_LESS_THAN = '\u2AF7';
+            public const char TRIPLE_PLUS = '\u29FB';
+            public const char TRIPLE_PRIME = '\u2034';
+            public const char TRIPLE_SOLIDUS_BINARY_RELATION = '\u2AFB';
+            public const char TRIPLE_TILDE = '\u224B';
+            public const char TRIPLE_VERTICAL_BAR_BINARY_RELATION = '\u2AF4';
+            public const char TRIPLE_VERTICAL_BAR_DELIMITER = '\u2980';
+            public const char TRIPLE_VERTICAL_BAR_RIGHT_TURNSTILE = '\u22AA';
+            public const char TRIPLE_VERTICAL_BAR_WITH_HORIZONTAL_STROKE = '\u2AF5';
+            /// <summary>
+            /// The name is legal even though true is a keyword, because C# is case-sensitive. Write
+            /// Unicode.T.TRUE, which is this char, not a bool.
+            /// </summary>
+            public const char TRUE = '\u22A8';
+            public const char TUGRIK_SIGN = '\u20AE';
+            public const char TURNED_AMPERSAND = '\u214B';
+            public const char TURNED_ANGLE = '\u29A2';
+            public const char TURNED_CAPITAL_F = '\u2132';
+            public const char TURNED_GREEK_SMALL_LETTER_IOTA = '\u2129';
+            public const char TURNED_NOT_SIGN = '\u2319';
+            public const char TURNED_SANS_SERIF_CAPITAL_G = '\u2141';
+            public const char TURNED_SANS_SERIF_CAPITAL_L = '\u2142';
+            public const char TURNED_SANS_SERIF_CAPITAL_Y = '\u2144';
+            public const char TWELVE_POINTED_BLACK_STAR = '\u2739';
+            public const char TWO_ASTERISKS_ALIGNED_VERTICALLY = '\u2051';
+            public const char TWO_CONSECUTIVE_EQUALS_SIGNS = '\u2A75';
+            public const char TWO_DOT_LEADER = '\u2025';
+            public const char TWO_DOT_PUNCTUATION = '\u205A';
+            public const char TWO_INTERSECTING_LOGICAL_AND = '\u2A55';
+            public const char TWO_INTERSECTING_LOGICAL_OR = '\u2A56';
+            public const char TWO_JOINED_SQUARES = '\u29C9';
+            public const char TWO_LOGICAL_AND_OPERATOR = '\u2A07';
+            public const char TWO_LOGICAL_OR_OPERATOR = '\u2A08';
+        }
+    }
+}

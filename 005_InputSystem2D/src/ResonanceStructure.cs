@@ -1,0 +1,11 @@
+namespace InputSystem2D
+{
+    /// <summary>
+    /// A step type with no behaviour of its own beyond ReactionStep.
+    /// </summary>
+    public class ResonanceStructure : ReactionStep
+    {
+        public ResonanceStructure()
+        { }
+    }
+}
