@@ -6,7 +6,7 @@ namespace UnicodeNs
 		
 		//----------------------------------------------------------------------------------------------------
 		// GLYPH NAME                      CODE HTML UTF8      UTF16     DOMAIN
-		public class G
+		public partial class G
 		{
 			/// <summary>
 			/// Entries are sorted alphabetically by name, not by code point. A new entry keeps the

@@ -3,11 +3,11 @@ namespace UnicodeNs{
     // See http://unicode-table.com/en/
     /// Warning: some of these 'characters' consist of two or more UTF16 characters.
     /// </summary>
-    public class Unicode { // 'Unicode(scalar value)' for range
+    public partial class Unicode { // 'Unicode(scalar value)' for range
         /// <summary>
         /// Contains character constants for Unicode characters starting with A.
         /// </summary>
-        public class A {
+        public partial class A {
             /// <summary>
             /// Every value here is a C# const char, so it is baked into each calling assembly at
             /// compile time; changing a value here has no effect on callers until they are rebuilt.

@@ -5,14 +5,14 @@ namespace UnicodeNs
     /// that assembly is compiled. If you change a value here, callers in other assemblies keep the
     /// old value until they are rebuilt.
     /// </summary>
-    public class Unicode
+    public partial class Unicode
     {
         /// <summary>
         /// Every member is a UTF-16 char, so each constant must be a single code unit from the
         /// Basic Multilingual Plane. A character that needs a surrogate pair cannot be declared
         /// this way and will not compile as a char literal.
         /// </summary>
-        public class C
+        public partial class C
         {
             /// <summary>
             /// Most values are typed as the raw character, so the value depends on the compiler

@@ -261,43 +261,21 @@ namespace Basics {
 				//by the line solved with x = the x coordinate of the vertical
 				//line.
 				double m = (double)(l2end.Y - l2begin.Y) / (double)(deltaXtwo);
-				double b1 = l1begin.Y; //arbitrary on vertical line
 				double b2 = l2begin.Y - m * l2begin.X;
-				// m == 0 means line 2 is horizontal, so the crossing is at the vertical line's x
-				// and line 2's y.
-				if (m != 0) {
-					//Rearranges y = mx + b such that
-					//x = (y - b) / m to solve for y without dividing by b.
-					double x = (b1 - b2) / m;
-					//b1 is vertical so all y coords are b1
-					double y = b1;
-					return new Point((int)x, (int)y);
-				} else {
-					//perpindicular
-					double x = b2;
-					//b1 is vertical so all y coords are b1
-					double y = b1;
-					return new Point((int)x, (int)y);
-				}
+				// The crossing lies on the vertical line's x, at line 2's y there.
+				double x = l1begin.X;
+				double y = m * x + b2;
+				return new Point((int)x, (int)y);
 			} else if (deltaXtwo == 0 && deltaXone != 0) {
 				//If the second line is vertical, the y coordinate will be given
 				//by the line solved with x = the x coordinate of the vertical
 				//line.
 				double m = (double)(l1end.Y - l1begin.Y) / (double)(deltaXone);
 				double b1 = l1begin.Y - m * l1begin.X;
-				double b2 = l2begin.Y; //arbitrary on vertical line
-				if (m != 0) {
-					//Rearranges y = mx + b such that
-					//x = (y - b) / m to solve for y without dividing by b.
-					double x = (b1 - b2) / -m; //m and b reversed
-					double y = b2;
-					return new Point((int)x, (int)y);
-				} else {
-					//perpindicular
-					double x = b1;
-					double y = b2; //b2 is vertical so all y coords are b2
-					return new Point((int)x, (int)y);
-				}
+				// The crossing lies on the vertical line's x, at line 1's y there.
+				double x = l2begin.X;
+				double y = m * x + b1;
+				return new Point((int)x, (int)y);
 			} else {
 				//If both lines are oblique, do normal solving for b1, b2,
 				//m1, m2, x, y.
@@ -702,9 +680,9 @@ namespace Basics {
 		}
 
 		public static double AngleDifference(double angle1, double angle2) {
-			// % keeps the sign of its left operand. With one negative and one positive angle the
-			// difference can reach up to 4π, and then TWO_PI - diff turns negative.
-			double diff = Math.Abs((angle1 % TWO_PI) - (angle2 % TWO_PI));
+			// The difference is reduced into [0, 2π) before folding, so the result lies in [0, π].
+			double diff = (angle1 - angle2) % TWO_PI;
+			if (diff < 0) diff += TWO_PI;
 			return diff < Math.PI ? diff : TWO_PI - diff;
 		}
 

@@ -70,7 +70,7 @@ namespace Basics
 				masterTable.Add(a, new_node);
 
                 // Update the connectedness.
-                isConnected = ConnectedState.DISCONNECTED;
+                isConnected = ConnectedState.UNKNOWN;
 		}
 		
 		/// <summary>

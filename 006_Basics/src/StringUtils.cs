@@ -56,13 +56,17 @@ namespace Basics
             String curToken = "";
             List<String> tokens = new List<String>();
 
-            // Pieces inside breaks are joined without the delimiter that split them. For example,
-            // "f(a, b) c" with delimiters ' ' and ',' and breaks "(" and ")" splits into "f(a",
-            // "", "b)", "c" and yields "f(ab)" and "c".
+            // Pieces inside breaks are joined with the delimiter that split them. For example,
+            // "f(a,b) c" with delimiters ' ' and ',' and breaks "(" and ")" yields "f(a,b)" and "c".
+            int position = 0;
             foreach (String s in split)
             {
-                // Append this piece to the current token.
+                // Append this piece to the current token, after the delimiter that split it off
+                // while breaks are open.
+                if (unclosedBreaks > 0)
+                    curToken += input[position - 1];
                 curToken += s;
+                position += s.Length + 1;
 
                 // Stop splitting when hit any opening breaks.
                 foreach (char c in s.ToCharArray())

@@ -9,7 +9,7 @@ namespace Basics
 	public abstract class UnconstrainedOptimizer
 	{
 		//Linesearch Method list
-		public enum LineSearchMethod { GOLDENSEARCH=0, BSSEARCH=1, SSEARCH=2, RSSEARCH=3 };
+		public enum LineSearchMethod { GOLDENSEARCH=0, BSSEARCH=1, SSEARCH=2, RSSEARCH=3, MORE_THUENTE=4, BRENTS=5 };
 
 		/// <summary>
 		/// Sets the length of x, g and the work vectors xk, sk and gk; it is fixed at construction.
@@ -515,6 +515,210 @@ namespace Basics
 		}
 
 		/// <summary>
+		/// Moré–Thuente search: safeguarded cubic and quadratic interpolation inside a bracket,
+		/// ending at a step that meets the strong Wolfe conditions. Same contract as BSsearch.
+		/// Until a bracket is found the tests use psi(h) = f(h) - f0 - RHO*h*g0.
+		/// </summary>
+		public void MoreThuenteSearch(ref double h, ref double g0, ref double f_1)
+		{
+			double f0 = this.f;
+			if(Math.Abs(g0)<1e-10)
+			{
+				f_1 = f0;
+				return;
+			}
+			double hlb = (flb - f0)/(RHO*g0);
+			h = Math.Max(f_1-f0, DEFAULT_T4*ZERO);
+			h = Math.Min(Math.Min(-2*h/g0, 1.0), hlb);
+			// lo is the best step so far (psi <= 0), hi the other end of the bracket once found.
+			double hLo = 0, pLo = 0, dLo = g0 - RHO*g0;
+			double hHi = 0, pHi = 0, dHi = 0;
+			bool bracketed = false, accepted = false;
+			double g1 = g0;
+			double width = hlb, previousWidth = 2*hlb;
+			double hTrial = 0;
+			for(int iteration = 0; iteration < 50 && !accepted; iteration++)
+			{
+				hTrial = h;
+				xh(h);
+				fx();
+				accepted = f <= flb;
+				if(accepted)
+					break;
+				gx();
+				g1 = gs();
+				double psi = f - f0 - RHO*h*g0;
+				// Strong Wolfe conditions met: the step is accepted.
+				accepted = psi <= 0 && Math.Abs(g1) <= -SIGMA*g0;
+				if(accepted)
+					break;
+				double dpsi = g1 - RHO*g0;
+				double hOld = hLo, pOld = pLo, dOld = dLo;
+				if(psi > pLo)
+				{
+					// The minimiser lies between lo and this step.
+					hHi = h; pHi = psi; dHi = dpsi;
+					bracketed = true;
+				}
+				else if(dpsi*(hLo - h) < 0)
+				{
+					// Lower, and the slope points back towards lo: the old lo closes the bracket.
+					hHi = hLo; pHi = pLo; dHi = dLo;
+					hLo = h; pLo = psi; dLo = dpsi;
+					bracketed = true;
+				}
+				else
+				{
+					hLo = h; pLo = psi; dLo = dpsi;
+				}
+				if(bracketed)
+				{
+					double a = Math.Min(hLo, hHi), b = Math.Max(hLo, hHi);
+					if((b - a)*Math.Abs(dLo) <= ZERO)
+						break;
+					h = chooseC(a, b, hLo, pLo, dLo, hHi, pHi, dHi);
+					// Keep the trial inside the bracket, and bisect when the bracket shrinks too
+					// slowly.
+					previousWidth = width;
+					width = b - a;
+					if(h <= a + TAW2*width || h >= b - TAW2*width || width > 0.66*previousWidth)
+						h = 0.5*(a + b);
+				}
+				else
+				{
+					if(hTrial >= hlb)
+						break;
+					// Extrapolate by at most TAW1 times the last step, never past hlb.
+					double an = Math.Min(hTrial + TAW1*(hTrial - hOld), hlb);
+					h = chooseC(Math.Min(2*hTrial - hOld, an), an, hOld, pOld, dOld, hTrial, psi, dpsi);
+				}
+			}
+			// When the loop ended without an accepted step, return to the best point found.
+			if(!accepted && hTrial != hLo)
+			{
+				h = hLo;
+				xh(h);
+				fx();
+			}
+			f_1 = f0;
+			g0 = g1;
+		}
+
+		/// <summary>
+		/// Brent's one-dimensional minimiser along sk, using function values only: a minimum is
+		/// bracketed first, then parabolic interpolation with a golden-section fallback narrows it.
+		/// Same contract as BSsearch; g is not evaluated, so the caller calls gx() afterwards.
+		/// </summary>
+		public void BrentsSearch(ref double h, ref double g0, ref double f_1)
+		{
+			double f0 = this.f;
+			if(Math.Abs(g0)<1e-10)
+			{
+				f_1 = f0;
+				return;
+			}
+			double hlb = (flb - f0)/(RHO*g0);
+			h = Math.Max(f_1-f0, DEFAULT_T4*ZERO);
+			h = Math.Min(Math.Min(-2*h/g0, 1.0), hlb);
+			// Bracket a < b < c with f(b) below f(a) and f(c).
+			double a = 0, fa = f0, b = h, fb, c, fc;
+			xh(b);
+			fb = fx();
+			if(fb >= fa)
+			{
+				c = b; fc = fb;
+				while(fb >= fa && b > ZERO*ZERO)
+				{
+					b *= GOLDEN2;
+					xh(b);
+					fb = fx();
+				}
+				if(fb >= fa)
+				{
+					// No decrease along sk: x returns to the start.
+					h = 0;
+					xh(0);
+					fx();
+					f_1 = f0;
+					return;
+				}
+			}
+			else
+			{
+				c = Math.Min(b + (1 + GOLDEN1)*(b - a), hlb);
+				xh(c);
+				fc = fx();
+				while(fc < fb && c < hlb && fc > flb)
+				{
+					a = b; fa = fb; b = c; fb = fc;
+					c = Math.Min(b + (1 + GOLDEN1)*(b - a), hlb);
+					xh(c);
+					fc = fx();
+				}
+				if(fc <= fb)
+				{
+					// The step reached hlb (or flb) while f still fell: it is taken as it is.
+					h = c;
+					f_1 = f0;
+					return;
+				}
+			}
+			// Brent's minimisation in [a, c] starting from b.
+			double xMin = b, w = b, v = b, fMin = fb, fw = fb, fv = fb, d = 0, e = 0;
+			for(int iteration = 0; iteration < 100 && fMin > flb; iteration++)
+			{
+				double middle = 0.5*(a + c);
+				double tol1 = 1.5e-8*Math.Abs(xMin) + 1e-12, tol2 = 2*tol1;
+				if(Math.Abs(xMin - middle) <= tol2 - 0.5*(c - a))
+					break;
+				bool goldenStep = true;
+				if(Math.Abs(e) > tol1)
+				{
+					// Parabola through xMin, w and v.
+					double r = (xMin - w)*(fMin - fv);
+					double q = (xMin - v)*(fMin - fw);
+					double p = (xMin - v)*q - (xMin - w)*r;
+					q = 2*(q - r);
+					if(q > 0) p = -p;
+					q = Math.Abs(q);
+					double previousE = e;
+					e = d;
+					if(Math.Abs(p) < Math.Abs(0.5*q*previousE) && p > q*(a - xMin) && p < q*(c - xMin))
+					{
+						d = p/q;
+						double trial = xMin + d;
+						if(trial - a < tol2 || c - trial < tol2)
+							d = middle >= xMin ? tol1 : -tol1;
+						goldenStep = false;
+					}
+				}
+				if(goldenStep)
+				{
+					e = xMin >= middle ? a - xMin : c - xMin;
+					d = GOLDEN2*e;
+				}
+				double u = Math.Abs(d) >= tol1 ? xMin + d : xMin + (d >= 0 ? tol1 : -tol1);
+				xh(u);
+				double fu = fx();
+				if(fu <= fMin)
+				{
+					if(u >= xMin) a = xMin; else c = xMin;
+					v = w; fv = fw; w = xMin; fw = fMin; xMin = u; fMin = fu;
+				}
+				else
+				{
+					if(u < xMin) a = u; else c = u;
+					if(fu <= fw || w == xMin) { v = w; fv = fw; w = u; fw = fu; }
+					else if(fu <= fv || v == xMin || v == w) { v = u; fv = fu; }
+				}
+			}
+			h = xMin;
+			xh(h);
+			fx();
+			f_1 = f0;
+		}
+
+		/// <summary>
 		/// Same contract as BSsearch. h3 is the far end of the bracket; while it exceeds hlb, no
 		/// upper end has been found yet.
 		/// </summary>
@@ -776,6 +980,14 @@ namespace Basics
 					case LineSearchMethod.RSSEARCH:
 						RSsearch(ref ypk, ref aa, ref prevf);
 						break;
+					case LineSearchMethod.MORE_THUENTE:
+						MoreThuenteSearch(ref ypk, ref aa, ref prevf);
+						break;
+					case LineSearchMethod.BRENTS:
+						BrentsSearch(ref ypk, ref aa, ref prevf);
+						break;
+					default:
+						throw new ArgumentException("Unknown line search method " + lineSearchMethod);
 				}
 				cnls++;
 				// Stops when the line search gained less than ZERO.
@@ -879,6 +1091,14 @@ namespace Basics
 					case LineSearchMethod.RSSEARCH:
 						RSsearch(ref ypk, ref aa, ref prevf);
 						break;
+					case LineSearchMethod.MORE_THUENTE:
+						MoreThuenteSearch(ref ypk, ref aa, ref prevf);
+						break;
+					case LineSearchMethod.BRENTS:
+						BrentsSearch(ref ypk, ref aa, ref prevf);
+						break;
+					default:
+						throw new ArgumentException("Unknown line search method " + lineSearchMethod);
 				}
 				cnls++;
 				if(prevf - f < ZERO) continu = false;
@@ -990,6 +1210,14 @@ namespace Basics
 					case LineSearchMethod.RSSEARCH:
 						RSsearch(ref beta_, ref ip, ref prevf);
 						break;
+					case LineSearchMethod.MORE_THUENTE:
+						MoreThuenteSearch(ref beta_, ref ip, ref prevf);
+						break;
+					case LineSearchMethod.BRENTS:
+						BrentsSearch(ref beta_, ref ip, ref prevf);
+						break;
+					default:
+						throw new ArgumentException("Unknown line search method " + lineSearchMethod);
 				}
 				cnls++;
 				if(prevf - f < ZERO) continu = false;
@@ -1074,6 +1302,14 @@ namespace Basics
 					case LineSearchMethod.RSSEARCH:
 						RSsearch(ref beta_, ref ip, ref prevf);
 						break;
+					case LineSearchMethod.MORE_THUENTE:
+						MoreThuenteSearch(ref beta_, ref ip, ref prevf);
+						break;
+					case LineSearchMethod.BRENTS:
+						BrentsSearch(ref beta_, ref ip, ref prevf);
+						break;
+					default:
+						throw new ArgumentException("Unknown line search method " + lineSearchMethod);
 				}
 				cnls++;
 				if(prevf - f < ZERO) continu = false;
@@ -1158,6 +1394,14 @@ namespace Basics
 					case LineSearchMethod.RSSEARCH:
 						RSsearch(ref beta_, ref ip, ref prevf);
 						break;
+					case LineSearchMethod.MORE_THUENTE:
+						MoreThuenteSearch(ref beta_, ref ip, ref prevf);
+						break;
+					case LineSearchMethod.BRENTS:
+						BrentsSearch(ref beta_, ref ip, ref prevf);
+						break;
+					default:
+						throw new ArgumentException("Unknown line search method " + lineSearchMethod);
 				}
 				cnls++;
 				if(prevf - f < ZERO) continu = false;
@@ -1236,6 +1480,14 @@ namespace Basics
 					case LineSearchMethod.RSSEARCH:
 						RSsearch(ref beta_, ref ip, ref prevf);
 						break;
+					case LineSearchMethod.MORE_THUENTE:
+						MoreThuenteSearch(ref beta_, ref ip, ref prevf);
+						break;
+					case LineSearchMethod.BRENTS:
+						BrentsSearch(ref beta_, ref ip, ref prevf);
+						break;
+					default:
+						throw new ArgumentException("Unknown line search method " + lineSearchMethod);
 				}
 				cnls++;
 				if(prevf - f < ZERO) continu = false;
