@@ -18,20 +18,21 @@ namespace MMCore {
 		/// </summary>
 		public static AtomTyper Instance {
 			get {
-				// Lazy creation without a lock, so two threads reaching this at once can each
-				// build and parse a typer.
+				// Created under a lock and published only once it is filled, so a second thread
+				// never types against a half-read table.
+				lock ( typeof(AtomTyper) ) {
 				if ( at == null ) {
-					at = new AtomTyper();
+					AtomTyper typer = new AtomTyper();
 					System.Resources.ResourceManager rm = new
 						System.Resources.ResourceManager(typeof(GAFF));
 					// The parameter text is loaded from resources next to the GAFF type, under the
 					// name held in AMBER_PARAMETERS.
 					string file = (string)rm.GetObject(AMBER_PARAMETERS);
 					StringReader sr = new StringReader(file);
-					// The singleton is stored in at before ReadFile runs, so a parse exception
-					// leaves a partly filled typer that later calls return as is.
-					at.ReadFile(sr);
+					typer.ReadFile(sr);
 					rm.ReleaseAllResources();
+					at = typer;
+				}
 				}
 				return at;
 			}
@@ -312,8 +313,8 @@ namespace MMCore {
 				}
 				return rec.symbol;
 			}
-			// DU is returned when no record matches.
-			return AtomSymbol.DU;
+			// UNKNOWN is returned when no record matches.
+			return AtomSymbol.UNKNOWN;
 		}
 
 		/// <summary>
@@ -462,8 +463,7 @@ namespace MMCore {
 							} else {
 								// The neighbor itself must have the property.
 								if ( n.AtomicProperty(
-									AtomType.AtomicPropertyUtils.ParsePropertyElement(bond.Substring(0,
-										bond.Length - 1))) < 1 ) {
+									AtomType.AtomicPropertyUtils.ParsePropertyElement(bond)) < 1 ) {
 									some = true;
 									break;
 								}

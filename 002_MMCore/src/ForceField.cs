@@ -63,14 +63,16 @@ namespace MMCore {
 		double[,] sixTwelvePotential;
 
 		/// <summary>
-		/// Lazy and without locking. The instance is published to ff before it is filled, so
-		/// another thread could see a partly loaded table.
+		/// Lazy, under a lock. The instance is published to ff only once it is filled.
 		/// </summary>
 		public static ForceField Instance { 
 			get {
+				lock ( typeof(ForceField) ) {
 				if ( ff == null ) {
-					ff = new ForceField();
-					GenerateInstance(ff);
+					ForceField filled = new ForceField();
+					GenerateInstance(filled);
+					ff = filled;
+				}
 				}
 
 				return ff;
@@ -141,6 +143,10 @@ namespace MMCore {
             // Set only once per file, so in stage 10 the first non-blank line is the matrix header
             // and every later line is a per-atom row.
             bool newMatrix = true;
+            HashSet<string> dihedralsOfThisFile = new HashSet<string>();
+            // Numbers are written with a decimal point, whatever the thread's culture.
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
             string line = reader.ReadLine();
             lineCnt++;
 
@@ -314,15 +320,19 @@ namespace MMCore {
                                 string dihedralHashValue = v1 + " " + v2 + " " + v3 + " " + v4;
                                 // Several lines with the same four atoms build up a list of cosine
                                 // terms. Their order in the file is the term index that is used
-                                // later.
+                                // later. A key made by an earlier file is not extended.
                                 if (dihedralData[dihedralHashValue] == null)
+                                {
                                     dihedralData.Add(dihedralHashValue, new ArrayList());
+                                    dihedralsOfThisFile.Add(dihedralHashValue);
+                                }
                                 object[] data = new object[4];
                                 data[0] = periodicity;
                                 data[1] = dihedralConstant;
                                 data[2] = phase;
                                 data[3] = section;
-                                ((ArrayList)dihedralData[dihedralHashValue]).Add(data);
+                                if (dihedralsOfThisFile.Contains(dihedralHashValue))
+                                    ((ArrayList)dihedralData[dihedralHashValue]).Add(data);
                             }
                             catch (ArgumentException) {
                                 Console.WriteLine("Error reading force field data.  Type " + s1 + ", " + s2 + ", " + s3 + ", or " + s4 + " is missing from ForceField.AtomSysmbol.");
@@ -463,14 +473,13 @@ namespace MMCore {
                         }
                         else
                         {
-                            // Rows start at column 2. The column order is well depth then radius,
-                            // and they are stored swapped: column 0 holds the radius and column 1
-                            // the well depth.
+                            // Rows start at column 2. The columns are radius (R*) then well depth
+                            // (epsilon): column 0 holds the radius and column 1 the well depth.
                             string sym = line.Substring(2, 2);
                             line = line.Substring(4);
                             List<string> tokens = StringUtils.Tokenize(line, " \t\n\r".ToCharArray());
-                            double wellDepth = double.Parse(tokens[0]);
-                            double radius = double.Parse(tokens[1]);
+                            double radius = double.Parse(tokens[0]);
+                            double wellDepth = double.Parse(tokens[1]);
                             try
                             {
                                 int i = (int)AtomSymbolUtils.ParseSymbol(sym);
@@ -489,6 +498,7 @@ namespace MMCore {
                 line = reader.ReadLine();
                 lineCnt++;
             }
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
         }
 
 		/// <summary>
@@ -787,11 +797,11 @@ namespace MMCore {
 		}
 
 		/// <summary>
-		///  combines well depths of atoms in an interaction Wel_Dep_a * Well_Dep_b -> e_ij in H(r)=E(r^*_{ij}/r)^12-2(r^*_{ij}/r)^6
+		///  combines well depths of atoms in an interaction sqrt(Wel_Dep_a * Well_Dep_b) -> e_ij in H(r)=E(r^*_{ij}/r)^12-2(r^*_{ij}/r)^6
 		/// </summary>
 		private double WellDepth(Atom aI, Atom aJ) {
-			// A plain product with no square root. For example, 0.1 × 0.2 gives 0.02.
-			double result = WellDepth(aI) * WellDepth(aJ);
+			// The geometric mean. For example, 0.1 and 0.4 give 0.2.
+			double result = Math.Sqrt(WellDepth(aI) * WellDepth(aJ));
 			return result;
 		}
 
@@ -1047,7 +1057,7 @@ namespace MMCore {
 				if ( ImproperDihedralData(a, a0, a1, a2) == null )
 					continue;
 
-				double dihedral = MoreMath.ImproperDihedralAngle(a0.Location, a1.Location, a, a2.Location);
+				double dihedral = MoreMath.ImproperDihedralAngle(a0.Location, a1.Location, a.Location, a2.Location);
 				double vn = ImproperDihedralForceConstant(a0, a1, a, a2);
 				double n = ImproperDihedralBondPeriodicity(a0, a1, a, a2);
 				double gamma = ImproperPhaseShift(a0, a1, a, a2);
@@ -1150,8 +1160,8 @@ namespace MMCore {
 					}
 
 					// 6-12 Potential
-					double sixtwelve = 4*wel_del*
-						( Math.Pow( r_ij/r , 12.0 ) - Math.Pow( r_ij/r , 6.0 ) );
+					double sixtwelve = wel_del*
+						( Math.Pow( r_ij/r , 12.0 ) - 2*Math.Pow( r_ij/r , 6.0 ) );
 					// Electrostatic interaction Potential
 					double electro = termI*termJ/(eps*r);
 
@@ -1165,8 +1175,8 @@ namespace MMCore {
 						double K = -termI*termJ/eps; // K is a constant in the electro interaction
 						// This value is (1/r)·dE/dr. It is multiplied by the coordinate
 						// differences, with opposite signs for i and j.
-						double value = (1.0/Math.Pow(r,3))*
-							( 24*wel_del*r_ij*(Math.Pow(r_ij/r,5))*(1.0-2*Math.Pow(r_ij/r,6)) + K );
+						double value = 12*wel_del/(r*r)*( Math.Pow(r_ij/r,6) - Math.Pow(r_ij/r,12) )
+							+ K/Math.Pow(r,3);
 
 						int ii = hc.Atoms.IndexOf(i);
 						int ij = hc.Atoms.IndexOf(j);

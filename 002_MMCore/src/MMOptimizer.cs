@@ -82,13 +82,13 @@ namespace MMCore
 				s += g[i] * g[i];
 			}
 			double gg;
-			// On a reset or the first step gg is 0, so only the current gradient shapes the
-			// direction; the ratio of new to old squared gradient is the conjugate-gradient
-			// weight.
+			// On a reset or the first step gg is 0 and the previous direction is cleared, so only
+			// the current gradient shapes the direction; the ratio of new to old squared gradient
+			// is the conjugate-gradient weight.
 			if ( forceReset || sumSquares == 0.0 ) {
 				gg = 0.0;
-				for ( int i = 0; i < g.Length; i++ ) {
-					g[i] = 0;
+				for ( int i = 0; i < oldG.Length; i++ ) {
+					oldG[i] = 0;
 				}
 			} else {
 				gg = s / sumSquares;
@@ -100,15 +100,15 @@ namespace MMCore
 			for ( int i = 0; i < m.Atoms.Count; i++ ) {
 				Atom at = (Atom)m.Atoms[i];
 				oldX[loc] = at.Location.X;
-				gX = (oldX[i*3]*gg) - g[i*3];
+				gX = (oldG[i*3]*gg) - g[i*3];
 				oldG[loc++] = gX;
 				gDotG += gX*gX;
 				oldX[loc] = at.Location.Y;
-				gX = (oldX[i*3+1]*gg) - g[i*3+1];
+				gX = (oldG[i*3+1]*gg) - g[i*3+1];
 				oldG[loc++] = gX;
 				gDotG += gX*gX;
 				oldX[loc] = at.Location.Z;
-				gX = (oldX[i*3+2]*gg) - g[i*3+2];
+				gX = (oldG[i*3+2]*gg) - g[i*3+2];
 				oldG[loc++] = gX;
 				gDotG += gX*gX;
 			}
@@ -127,11 +127,12 @@ namespace MMCore
 		}
 
 		/// <summary>
-		/// Energy is evaluated at whatever geometry the atoms have now, not at currentStepLength; g
-		/// is overwritten as a side effect.
+		/// The atoms are moved to currentStepLength and the energy is evaluated there; g is
+		/// overwritten as a side effect.
 		/// </summary>
 		protected void CheckCurrentLengthForBest(double currentStepLength, ref double bestNRG,
 		                                         ref double bestStepLength) {
+			Move(currentStepLength);
 			double NRGTemp = ForceField.Instance.CalculateEnergy(m, ref g);
 			if ( NRGTemp < bestNRG ) {
 				bestNRG = NRGTemp;
