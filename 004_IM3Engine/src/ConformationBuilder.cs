@@ -241,7 +241,7 @@ namespace IM3Engine
             parent = ourAtomsToBeConnected[0].parent;
 
             Console.WriteLine("Processing: " + priorityAtom.Symbol + " : " + priorityAtom.PermID + " Atomic Number:" + priorityAtom.AtomicNumber + " Chain Length:" + ((IM3Atom)priorityAtom).LongestChainLength);
-            if (priorityAtom.Symbol == AtomSymbol.TypingFailed)
+            if (priorityAtom.Symbol == AtomSymbol.UNKNOWN)
             {
                 Console.WriteLine("Typing failed");
             }

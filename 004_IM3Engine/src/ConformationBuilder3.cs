@@ -443,7 +443,7 @@ namespace IM3Engine
 				double bondLengthEst  = ForceField.Instance.BondLengthEquilibrium(
 					newConnection.parent, newConnection.child);
 				newBondedAtom.Location =
-					newConnection.parent.Location + direction * bondLengthEst;
+					newAtomTable[newConnection.parent].Location + direction * bondLengthEst;
 				// About 0.01 of normal jitter keeps sibling placements from starting exactly the
 				// same.
 				newBondedAtom.Location += new Wvec(

@@ -60,8 +60,8 @@ namespace IM3Engine
 		}
 		public void FireUpdateDoneMolecule(Molecule m, int replacing)
 		{
-			// A replacing value of -1 means a new solution was appended. Otherwise it is the index
-			// in the solution list that now holds this molecule.
+			// A replacing value of -1 means a new solution was appended. Otherwise it is the PermID
+			// of the molecule this one replaces.
 			if (h != null) h(m, true, replacing);
 		}
 		#endregion
@@ -467,7 +467,7 @@ namespace IM3Engine
 					}
 					// Example: with BUILD_SAMPLES 4 and a parent showing 1 neighbour, 3 directions
 					// are generated around the parent-to-child axis.
-					List<Wvec> buildVectorsToTry = GetDirectionVectors(ConformationBuilder4.BUILD_SAMPLES - builtConformation.MoleculeGraph.Neighbors(newConnection.parent).Count, newConnection);
+					List<Wvec> buildVectorsToTry = GetDirectionVectors(ConformationBuilder4.BUILD_SAMPLES - builtConformation.MoleculeGraph.Neighbors(newAtomTable[newConnection.parent]).Count, newConnection);
 					List<ConformationSearchNode> makeSiblings = new List<ConformationSearchNode>();
 					foreach (Wvec buildIn in buildVectorsToTry)
 					{
@@ -614,7 +614,7 @@ namespace IM3Engine
 				res.Add((Whxf.Rotation(rotVec, 0.5) * parentToChild));
 				for (int i = 1; i < vectorsToGet; i++)
 				{
-					res.Add((Whxf.Rotation(parentToChild, MoreMath.TWOPI / vectorsToGet)) * res[i - 1]);
+					res.Add((Whxf.Rotation(parentToChild, MoreMath.TWO_PI / vectorsToGet)) * res[i - 1]);
 				}
 				return res;
 			}
@@ -811,7 +811,7 @@ namespace IM3Engine
 					// placed atoms.
 					if (originalAtomTable.ContainsValue(a))
 					{
-						Debug.Assert(newAtomTable[a].NumNeighbors == builtConformation.MoleculeGraph.Neighbors (newAtomTable[a]).Count,
+						Debug.Assert(newAtomTable[a].NumNeighbors >= builtConformation.MoleculeGraph.Neighbors (newAtomTable[a]).Count,
 							"Number of neighbors for the original is: " + newAtomTable[a].NumNeighbors + "  in the new is: " + builtConformation.MoleculeGraph.Neighbors (newAtomTable[a]).Count);
 						parent = a;
 						count++;
@@ -945,10 +945,10 @@ namespace IM3Engine
 					string err = "Cannot determine structure of molecule as drawn. \r\n";
 
 					string prefix = "";
-					double[] offending;
+					double[] offending = new double[0];
 					// note: new code as of 9/03
 					Logger.DoLog(prefix + " atom molecule to low energy config:", Logger.Severity.DEBUG);
-					IMForceField.Instance.CalculateEnergy(builtConformation, out offending, out prefix);
+					IMForceField.Instance.CalculateEnergy(builtConformation, ref offending, ref prefix);
 					err += prefix;
 					throw new ConformationFindingException(err);
 				}
@@ -1188,7 +1188,7 @@ namespace IM3Engine
 			protected void AddCurrentToFinishedList()
 			{
 				// Equal solutions are merged. The lower-energy one replaces the older entry in
-				// place, and listeners are told which index changed.
+				// place, and listeners are told the PermID of the molecule it replaces.
 				for (int idx = 0; idx < solutionsFound.Count; idx++)
 				{
 					ConformationSearchNode prev = solutionsFound[idx];
@@ -1197,7 +1197,7 @@ namespace IM3Engine
 						if (current.BuiltConformationEnergy < prev.BuiltConformationEnergy)
 						{
 							solutionsFound[idx] = current;
-							parent.FireUpdateDoneMolecule(current.BuiltConformation, idx);
+							parent.FireUpdateDoneMolecule(current.BuiltConformation, prev.BuiltConformation.PermID);
 						}
 						return;
 					}

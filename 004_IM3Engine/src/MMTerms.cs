@@ -118,9 +118,8 @@ namespace IM3Engine
 							if (newA1.AtomicNumber == 1 || newA2.AtomicNumber == 1
 								|| newA3.AtomicNumber == 1)
 								continue;
-							// The angle is measured on the parent's own atom locations, not on the
-							// looked-up atoms, unlike the dihedral below.
-							double ang			=	MoreMath.Angle(a2.Location, a3.Location, a1.Location);
+							// The angle is measured on the looked-up atoms, as the dihedral below.
+							double ang			=	MoreMath.Angle(newA1.Location, newA2.Location, newA3.Location);
 							angles.Add(ang);
 						}
 						catch (Exception)

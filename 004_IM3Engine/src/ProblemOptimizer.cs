@@ -51,19 +51,19 @@ namespace IM3Engine
 							// which angles are fixed.
 							modCount[m.Atoms.IndexOf(n2)]++;
 							modCount[m.Atoms.IndexOf(at)]++;
-							RotateFix(at, n1, n2);
+							RotateFix(at, n1, n2, diff);
 						}
 					}
 				}
 			}
 		}
 		
-		protected void RotateFix(Atom a, Atom b, Atom c)
+		protected void RotateFix(Atom a, Atom b, Atom c, double diff)
 		{
 			Molecule backupMol = m.Clone();
-			// The transform moves b to the origin, rotates by 0.5 about the axis from a to b, and
-			// moves it back, so c turns about that axis while a and b stay fixed.
-			Whxf wh = Whxf.Translation(b.Location) * Whxf.Rotation(b.Location - a.Location, 0.5) * Whxf.Translation(-b.Location);
+			// The transform moves a to the origin, rotates by -diff about the normal of the b-a-c
+			// plane, and moves it back, so the angle at a moves by diff toward its equilibrium.
+			Whxf wh = Whxf.Translation(a.Location) * Whxf.Rotation((b.Location - a.Location).Cross(c.Location - a.Location), -diff) * Whxf.Translation(-a.Location);
 			c.Location = wh * c.Location;
 
 			List<Atom> lis = new List<Atom>();

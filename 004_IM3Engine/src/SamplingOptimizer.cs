@@ -39,7 +39,7 @@ namespace IM3Engine
 				return;
 			Atom neighbor1 = (Atom)neighbors[0];
 			ArrayList neighbors1 = m.MoleculeGraph.Neighbors(neighbor1);
-			neighbors.Remove(childAtom);
+			neighbors1.Remove(childAtom);
 			// it may happen that the neighbor of childAtom has no neighbors, if e.g. a hydrogen molecule is saved. 
 			// in that case, nothing is done.
 			if(neighbors1.Count == 0)
