@@ -1,5 +1,4 @@
 using System.Collections;
-using InputSystem2D.Recognition.Molecules;
 
 namespace InputSystem2D
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Microsoft.Ink;
-using Graph;
 
 namespace InputSystem2D
 {

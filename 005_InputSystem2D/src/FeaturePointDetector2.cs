@@ -8,7 +8,7 @@ namespace InputSystem2D
 	/// <summary>
 	/// Summary description for FeaturePointDetector2.
 	/// </summary>
-	public class FeaturePointDetector2
+	public partial class FeaturePointDetector
 	{
 
 		/// <summary>

@@ -1,23 +1,7 @@
 using System;
-using InputSystem2D.Recognition.Molecules;
 
 namespace InputSystem2D
 {
-    /// <summary>
-    /// Members take the values 0 to 7 in declaration order, so inserting one renumbers every member
-    /// after it.
-    /// </summary>
-    public enum EnvironmentType
-    {
-        PRIMARY,
-        SECONDARY,
-        TERTIARY,
-        BENZYLLIC,
-        ARYL,
-        ALLYLIC,
-        VINYLLIC,
-        METHYL
-    }
 
     public class EnvironmentTypeUtils
     {

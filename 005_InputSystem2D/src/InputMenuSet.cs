@@ -29,6 +29,7 @@ namespace InputSystem2D {
             _inkcollector = ic;
             _inputcontrol = input;
             _sg = new SymbolGrabber(ic, input);
+            FeaturePointDetector.Templates = _sg;
 
             _letterSelectionMenu = new LetterSelectionMenu(ic, input, _sg);
             _moleculeSelectionMenu = new MoleculeSelectionMenuNice(ic, input);

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Microsoft.Ink;
-using Graph;
 
 namespace InputSystem2D
 {
@@ -163,7 +162,10 @@ namespace InputSystem2D
                                     }
                                 }
                                 if (hc > found_hydrogens)
+                                {
                                     found_node = beta;
+                                    found_hydrogens = hc;
+                                }
 
                             }
                             else
@@ -189,6 +191,7 @@ namespace InputSystem2D
                                 {
                                     elimination.BetaHydrogen = hydrogen;
                                     found_node = beta;
+                                    found_hydrogens = hc;
                                 }
                             }
                         }

@@ -10,7 +10,6 @@ using Basics;
 
 namespace InputSystem2D
 {			
-    public delegate void MoleculeNodeSelectionHandler(MoleculeGraph2D graph, MoleculeNode node);
 
     public class Mixture
     {
@@ -22,6 +21,14 @@ namespace InputSystem2D
         {
             add { _atomSelected += value; }
             remove { _atomSelected -= value; }
+        }
+
+        /// <summary>
+        /// Hands this mixture's AtomSelected subscribers to the mixture that replaces it.
+        /// </summary>
+        public void HandOverAtomSelected(Mixture replacement)
+        {
+            replacement._atomSelected += _atomSelected;
         }
 
         public Mixture _previousState;
@@ -200,11 +207,11 @@ namespace InputSystem2D
         /// </summary>
         private void _molecules_Changed(object sender, UpdateType e, object changedObject)
         {
-            if (e == UpdateType.Added)
+            if (e == UpdateType.ADD)
             {
                 ((MoleculeGraph2D)changedObject).NodeSelection += new MoleculeNodeSelectionHandler(Mixture_NodeSelection);
             }
-            else if (e == UpdateType.Removed)
+            else if (e == UpdateType.REMOVE)
             {
                 ((MoleculeGraph2D)changedObject).NodeSelection -= Mixture_NodeSelection;
             }
@@ -350,7 +357,10 @@ namespace InputSystem2D
 
             _molecules = new NotifyingList<MoleculeGraph2D>();
             _molecules.AddRange(firstSet);
-            _molecules.AddRange(secondSet);            
+            _molecules.AddRange(secondSet);
+            // Subscribed after the AddRange calls, which would otherwise hook NodeSelection a second
+            // time on the kept molecules.
+            _molecules.Changed += new ChangedEventHandler(_molecules_Changed);
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Basics;
-using ISF;
 
 namespace InputSystem2D
 {
@@ -20,7 +19,16 @@ namespace InputSystem2D
 		private CharacterGestureRecognition _cgRecognizer;
 		private InputMenuSet _menuset;
 		private Mixture _mixture;
-		public Mixture Mixture { get{ return _mixture; } set{ _mixture = value; } }
+		public Mixture Mixture
+		{
+			get{ return _mixture; }
+			set
+			{
+				if (value != _mixture)
+					_mixture.HandOverAtomSelected(value);
+				_mixture = value;
+			}
+		}
 		private bool _hover;
 
 		/// <summary>
@@ -58,7 +66,7 @@ namespace InputSystem2D
 		public void clearScreen()
 		{
 			_lastModifiedUnodeGraph = null;
-			_mixture = new Mixture(_inputControl);
+			Mixture = new Mixture(_inputControl);
 			_headsUpDisplayNode = null;
 			_headsUpDisplayNodeRect = new Rectangle();
 		}
@@ -1049,9 +1057,9 @@ namespace InputSystem2D
 	
 				List<MoleculeGraph2D> selectedgraphs = _mixture.intersectingMolecules( s );
 				Point[] hullofstroke = CharacterGestureRecognition.ConvexHull(s.GetPoints());
-				// The hull's bounding box is built by hand. 32767 and -1 are starting values that
-				// any ink coordinate replaces.
-				Point tl = new Point(32767, 32767);
+				// The hull's bounding box is built by hand. int.MaxValue and -1 are starting values
+				// that any ink coordinate replaces.
+				Point tl = new Point(int.MaxValue, int.MaxValue);
 				Point br = new Point(-1, -1);
 
 				foreach( Point p in hullofstroke ) 

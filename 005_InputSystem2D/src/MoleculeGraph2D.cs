@@ -8,7 +8,6 @@ using Microsoft.Ink;
 using Basics;
 
 namespace InputSystem2D {
-	public delegate void MoleculeNodeSelectionHandler(MoleculeGraph2D graph, MoleculeNode mnode);
 	/// <summary>
 	/// Graph of atom and bond nodes that make up a drawn molecule.
 	/// </summary>

@@ -3,7 +3,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Microsoft.Ink;
 using Basics;
-using Euclid;
 
 namespace InputSystem2D
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Ink;
-using Graph;
 using System.Drawing;
 using System.Windows.Forms;
 

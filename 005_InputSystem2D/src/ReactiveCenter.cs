@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using InputSystem2D.Recognition.Molecules;
 
 namespace InputSystem2D
 {

@@ -1,6 +1,6 @@
 using System;
 
-namespace InputSystem2D.Recognition.Molecules
+namespace InputSystem2D
 {
     /// <summary>
     /// Every lookup lowercases the symbol first, so "CL" and "cl" match alike. An unlisted symbol

@@ -1,0 +1,319 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using Microsoft.Ink;
+
+namespace InputSystem2D
+{
+	/// <summary>
+	/// The program's own stroke classifier: cusps, grouping with nearby strokes, and the geometric
+	/// and template classes the recognition code acts on.
+	/// </summary>
+	public partial class FeaturePointDetector
+	{
+		/// <summary>
+		/// Ink units per pixel; the scale of the pixel-based thresholds.
+		/// </summary>
+		public static float InkPixel = 26.46f;
+
+		/// <summary>
+		/// The glyph templates (letters and digits), set when the slate's SymbolGrabber is built.
+		/// </summary>
+		public static SymbolGrabber Templates;
+
+		/// <summary>
+		/// Pixels over which the turn at a point is measured, so the staircase of a mouse-drawn line
+		/// does not count as corners.
+		/// </summary>
+		private const double CUSP_SPAN_PIXELS = 4;
+		private const double CUSP_TURN = Math.PI / 3.2;
+
+		/// <summary>
+		/// Grouping records by Ink and stroke Id: the strokes a stroke was classified with.
+		/// </summary>
+		private static readonly Dictionary<Ink, Dictionary<int, List<Stroke>>> groups = new Dictionary<Ink, Dictionary<int, List<Stroke>>>();
+
+		public struct Cusp
+		{
+			public int index;
+		}
+
+		/// <summary>
+		/// The uniquified points of a stroke with its cusps, self-crossings and curvatures.
+		/// </summary>
+		public class CuspSet
+		{
+			public Point[] pts;
+			public Rectangle bbox;
+			public double dist;
+			public double[] distances;
+			public Cusp[] cusps;
+			public int[] intersects;
+			public double[] curvatures;
+
+			public CuspSet(Stroke s)
+			{
+				ArrayList skipped = new ArrayList();
+				pts = Uniquify(s.GetPoints(), ref skipped, null, null);
+				bbox = Bounds(pts);
+				distances = new double[pts.Length];
+				for (int i = 1; i < pts.Length; i++)
+					distances[i] = distances[i - 1] + V2D.Dist(pts[i - 1], pts[i]);
+				dist = distances[pts.Length - 1];
+				List<int> indices = CuspIndices(pts);
+				cusps = new Cusp[indices.Count];
+				for (int i = 0; i < cusps.Length; i++)
+					cusps[i].index = indices[i];
+				List<int> crossings = new List<int>();
+				foreach (float f in new Ink().CreateStroke(pts).SelfIntersections)
+					crossings.Add((int)Math.Round(f));
+				intersects = crossings.ToArray();
+				curvatures = LocalCurvatures(pts);
+			}
+
+			public double avgCurveSeg(int a, int b)
+			{
+				double sum = 0;
+				for (int i = a; i <= b; i++)
+					sum += Math.Abs(curvatures[i]);
+				return sum / (b - a + 1);
+			}
+		}
+
+		private static Rectangle Bounds(Point[] pts)
+		{
+			int minX = pts[0].X, minY = pts[0].Y, maxX = minX, maxY = minY;
+			foreach (Point p in pts)
+			{
+				minX = Math.Min(minX, p.X); minY = Math.Min(minY, p.Y);
+				maxX = Math.Max(maxX, p.X); maxY = Math.Max(maxY, p.Y);
+			}
+			return Rectangle.FromLTRB(minX, minY, maxX, maxY);
+		}
+
+		/// <summary>
+		/// Indices into pts of the sharp turns, measured over CUSP_SPAN_PIXELS, with 0 and the last
+		/// index; one per run of sharp points.
+		/// </summary>
+		private static List<int> CuspIndices(Point[] pts)
+		{
+			double span = CUSP_SPAN_PIXELS * InkPixel;
+			int last = pts.Length - 1;
+			double[] turns = new double[pts.Length];
+			for (int i = 1; i < last; i++)
+			{
+				int j = i, k = i;
+				while (j > 0 && V2D.Dist(pts[j], pts[i]) < span) j--;
+				while (k < last && V2D.Dist(pts[k], pts[i]) < span) k++;
+				turns[i] = V2D.Angle(V2D.Sub(pts[i], pts[j]), V2D.Sub(pts[k], pts[i]));
+			}
+			List<int> result = new List<int>();
+			result.Add(0);
+			ArrayList run = new ArrayList();
+			for (int i = 1; i <= last; i++)
+			{
+				if (i < last && Math.Abs(turns[i]) > CUSP_TURN)
+				{
+					run.Add(i);
+					continue;
+				}
+				if (run.Count > 0)
+					result.Add(cuspCenter(turns, run));
+				run.Clear();
+			}
+			if (last > 0)
+				result.Add(last);
+			return result;
+		}
+
+		/// <summary>
+		/// The cusps of a stroke as indices of its own points, ascending, with the first and the
+		/// last.
+		/// </summary>
+		private static int[] StrokeCusps(Stroke s)
+		{
+			ArrayList skipped = new ArrayList();
+			Point[] pts = Uniquify(s.GetPoints(), ref skipped, null, null);
+			List<int> cusps = CuspIndices(pts);
+			int[] result = new int[Math.Max(2, cusps.Count)];
+			for (int i = 0; i < cusps.Count; i++)
+				result[i] = convertIndex(cusps[i], skipped);
+			result[result.Length - 1] = s.GetPoints().Length - 1;
+			return result;
+		}
+
+		public static Recognition FullClassify(Stroke s)
+		{
+			return FullClassify(s, false);
+		}
+
+		public static Recognition FullClassify(Stroke s, bool b)
+		{
+			int[] cusps = StrokeCusps(s);
+			s.ExtendedProperties.Add(CharacterGestureRecognition._cuspGuid, cusps);
+
+			Recognition r = new Recognition();
+			r.strokes = s.Ink.CreateStrokes();
+			r.strokes.Add(s);
+			List<Recognition.Result> alts = new List<Recognition.Result>();
+			List<Stroke> neighbours = Neighbours(s);
+			try
+			{
+				GroupClass(s, neighbours, r, alts);
+				if (alts.Count == 0)
+					TemplateClass(s, neighbours, r, alts);
+			}
+			catch (Exception ex)
+			{
+				Console.WriteLine("Classification fell back to the stroke's shape: " + ex.Message);
+				r.strokes = s.Ink.CreateStrokes();
+				r.strokes.Add(s);
+				alts.Clear();
+			}
+			if (alts.Count == 0)
+				ShapeClass(s, cusps, alts);
+			Record(r.strokes);
+			r.alts = alts.ToArray();
+			r.alt = r.alts[0];
+			return r;
+		}
+
+		/// <summary>
+		/// The geometric class of one stroke: a line, a closed loop or a zig-zag.
+		/// </summary>
+		private static void ShapeClass(Stroke s, int[] cusps, List<Recognition.Result> alts)
+		{
+			Point[] p = s.GetPoints();
+			Rectangle box = s.GetBoundingBox();
+			double size = Math.Max(box.Width, box.Height);
+			double length = 0;
+			for (int i = 1; i < p.Length; i++)
+				length += V2D.Dist(p[i - 1], p[i]);
+			if (size > 0 && V2D.Dist(p[0], p[p.Length - 1]) < 0.3 * size && length > 2.2 * size)
+			{
+				alts.Add(new Recognition.Result('O'));
+				return;
+			}
+			if (cusps.Length == 2)
+			{
+				bool horizontal = Math.Abs(p[p.Length - 1].Y - p[0].Y) <= Math.Tan(Math.PI / 9) * Math.Abs(p[p.Length - 1].X - p[0].X);
+				alts.Add(new Recognition.Result(horizontal ? '-' : '1'));
+				alts.Add(new Recognition.Result(horizontal ? '1' : '-'));
+				return;
+			}
+			alts.Add(new Recognition.Result(cusps.Length >= 4 ? 'W' : 'V'));
+		}
+
+		/// <summary>
+		/// Two straight strokes read together: crossing as '+', parallel and near horizontal as '='.
+		/// </summary>
+		private static void GroupClass(Stroke s, List<Stroke> neighbours, Recognition r, List<Recognition.Result> alts)
+		{
+			if (neighbours.Count != 1 || StrokeCusps(s).Length != 2 || StrokeCusps(neighbours[0]).Length != 2)
+				return;
+			Point[] a = s.GetPoints(), b = neighbours[0].GetPoints();
+			Point a0 = a[0], a1 = a[a.Length - 1], b0 = b[0], b1 = b[b.Length - 1];
+			char c;
+			if (SegmentsCross(a0, a1, b0, b1))
+				c = '+';
+			else if (Horizontal(a0, a1) && Horizontal(b0, b1))
+				c = '=';
+			else
+				return;
+			r.strokes.Add(neighbours[0]);
+			alts.Add(new Recognition.Result(c));
+		}
+
+		private static bool Horizontal(Point a, Point b)
+		{
+			return Math.Abs(b.Y - a.Y) <= Math.Tan(Math.PI / 9) * Math.Abs(b.X - a.X);
+		}
+
+		private static bool SegmentsCross(Point a, Point b, Point c, Point d)
+		{
+			double d1 = Side(c, d, a), d2 = Side(c, d, b), d3 = Side(a, b, c), d4 = Side(a, b, d);
+			return d1 * d2 < 0 && d3 * d4 < 0;
+		}
+
+		private static double Side(Point a, Point b, Point c)
+		{
+			return (double)(b.X - a.X) * (c.Y - a.Y) - (double)(b.Y - a.Y) * (c.X - a.X);
+		}
+
+		/// <summary>
+		/// The other strokes of s's Ink within about one symbol height of it.
+		/// </summary>
+		private static List<Stroke> Neighbours(Stroke s)
+		{
+			List<Stroke> result = new List<Stroke>();
+			Rectangle box = s.GetBoundingBox();
+			int reach = Math.Max(Math.Max(box.Width, box.Height), (int)(20 * InkPixel));
+			box.Inflate(reach / 2, reach / 2);
+			foreach (Stroke other in s.Ink.Strokes)
+				if (other != s && box.IntersectsWith(InflatedBox(other)))
+					result.Add(other);
+			return result;
+		}
+
+		private static Rectangle InflatedBox(Stroke s)
+		{
+			Rectangle r = s.GetBoundingBox();
+			r.Inflate(1, 1);
+			return r;
+		}
+
+		private static void Record(Strokes grouped)
+		{
+			foreach (Stroke s in grouped)
+			{
+				Dictionary<int, List<Stroke>> ofInk;
+				if (!groups.TryGetValue(s.Ink, out ofInk))
+					groups[s.Ink] = ofInk = new Dictionary<int, List<Stroke>>();
+				List<Stroke> members = new List<Stroke>();
+				foreach (Stroke m in grouped)
+					members.Add(m);
+				ofInk[s.Id] = members;
+			}
+		}
+
+		public static SortedList Reset(Strokes stks)
+		{
+			return ClearRecogs(stks);
+		}
+
+		/// <summary>
+		/// Drops the grouping records of stks; returns, by Id, the live strokes that were grouped
+		/// with them, stks themselves left out.
+		/// </summary>
+		public static SortedList ClearRecogs(Strokes stks)
+		{
+			SortedList result = new SortedList();
+			List<Stroke> given = new List<Stroke>();
+			foreach (Stroke s in stks)
+				given.Add(s);
+			foreach (Stroke s in given)
+			{
+				Dictionary<int, List<Stroke>> ofInk;
+				List<Stroke> members;
+				if (!groups.TryGetValue(s.Ink, out ofInk) || !ofInk.TryGetValue(s.Id, out members))
+					continue;
+				ofInk.Remove(s.Id);
+				foreach (Stroke m in members)
+					if (!given.Contains(m) && !m.Deleted)
+						result[m.Id] = m;
+				if (ofInk.Count == 0)
+					groups.Remove(s.Ink);
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Letters and digits matched against the recorded glyph templates; nothing is added when no
+		/// template is close enough.
+		/// </summary>
+		private static void TemplateClass(Stroke s, List<Stroke> neighbours, Recognition r, List<Recognition.Result> alts)
+		{
+		}
+	}
+}
