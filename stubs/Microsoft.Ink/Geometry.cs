@@ -181,7 +181,9 @@ namespace Microsoft.Ink
                 return false;
             t = ((c.X - a.X) * sy - (c.Y - a.Y) * sx) / denominator;
             u = ((c.X - a.X) * ry - (c.Y - a.Y) * rx) / denominator;
-            return t >= 0 && t <= 1 && u >= 0 && u <= 1;
+            // Half-open, so a crossing at a vertex counts once; a shared point is a touch, not a
+            // crossing.
+            return t >= 0 && t < 1 && u >= 0 && u < 1 && !(t == 0 && u == 0);
         }
 
         /// <summary>

@@ -1,0 +1,230 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using InputSystem2D;
+using Xunit;
+
+/// <summary>
+/// The slate as the program builds it: an InputControl on a scrollable form, driven by mouse
+/// events on its ink panel as the mouse gives them.
+/// </summary>
+public class Slate : IDisposable
+{
+    public readonly Form Form = new Form();
+    public readonly InputControl Input;
+    readonly Panel inkPanel;
+
+    public Slate()
+    {
+        Form.AutoScroll = true;
+        Form.Size = new Size(900, 700);
+        Input = new InputControl(new Panel(), Form, new Label());
+        Form.Controls.Add(Input);
+        Form.Show();
+        Application.DoEvents();
+        inkPanel = Input.getInkPanel();
+    }
+
+    public Mixture Mixture
+    {
+        get { return Input.Mixture; }
+    }
+
+    void Raise(string name, MouseButtons button, Point p)
+    {
+        MethodInfo m = typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic);
+        m.Invoke(inkPanel, new object[] { new MouseEventArgs(button, name == "OnMouseMove" ? 0 : 1, p.X, p.Y, 0) });
+    }
+
+    /// <summary>
+    /// A left-button drag through the pixel points, one mouse move per pixel step.
+    /// </summary>
+    public void Draw(params Point[] corners)
+    {
+        Raise("OnMouseDown", MouseButtons.Left, corners[0]);
+        for (int i = 1; i < corners.Length; i++)
+        {
+            Point a = corners[i - 1], b = corners[i];
+            int steps = Math.Max(Math.Abs(b.X - a.X), Math.Abs(b.Y - a.Y));
+            for (int k = 1; k <= steps; k++)
+                Raise("OnMouseMove", MouseButtons.Left, new Point(a.X + (b.X - a.X) * k / steps, a.Y + (b.Y - a.Y) * k / steps));
+        }
+        Raise("OnMouseUp", MouseButtons.Left, corners[corners.Length - 1]);
+        Application.DoEvents();
+    }
+
+    /// <summary>
+    /// A closed loop around a centre, as a circling gesture.
+    /// </summary>
+    public void Circle(Point center, int radius)
+    {
+        List<Point> points = new List<Point>();
+        for (int i = 0; i <= 38; i++)
+        {
+            double a = 2 * Math.PI * i / 36;
+            points.Add(new Point(center.X + (int)(radius * Math.Cos(a)), center.Y + (int)(radius * Math.Sin(a))));
+        }
+        Draw(points.ToArray());
+    }
+
+    public void Dispose()
+    {
+        Form.Close();
+        Form.Dispose();
+    }
+
+    public static int Count<T>(MoleculeGraph2D mg)
+    {
+        int n = 0;
+        foreach (MoleculeNode node in mg.NodeList)
+            if (node is T)
+                n++;
+        return n;
+    }
+}
+
+public class SlateTests
+{
+    [Fact]
+    public void TwoStraightLinesMakeOneBond()
+    {
+        using (Slate slate = new Slate())
+        {
+            slate.Draw(new Point(200, 200), new Point(280, 200));
+            slate.Draw(new Point(200, 205), new Point(280, 205));
+            Assert.Single(slate.Mixture.Molecules);
+            MoleculeGraph2D mg = slate.Mixture.Molecules[0];
+            Assert.Equal(1, Slate.Count<BondNode>(mg));
+            Assert.Equal(2, Slate.Count<AtomNode>(mg));
+        }
+    }
+
+    static MoleculeGraph2D Chain(Slate slate)
+    {
+        slate.Draw(new Point(200, 300), new Point(250, 270), new Point(300, 300), new Point(350, 270));
+        Assert.Single(slate.Mixture.Molecules);
+        return slate.Mixture.Molecules[0];
+    }
+
+    static BondNode BondBetween(MoleculeGraph2D mg, Point a, Point b)
+    {
+        foreach (MoleculeNode node in mg.NodeList)
+        {
+            BondNode bond = node as BondNode;
+            if (bond != null && Near(bond, a, b))
+                return bond;
+        }
+        return null;
+    }
+
+    static bool Near(BondNode bond, Point a, Point b)
+    {
+        Point s = bond.Start.CenterPoint, e = bond.End.CenterPoint;
+        Point ia = InkPoint(a), ib = InkPoint(b);
+        return (Close(s, ia) && Close(e, ib)) || (Close(s, ib) && Close(e, ia));
+    }
+
+    static Point InkPoint(Point pixel)
+    {
+        return new Point((int)Math.Round(pixel.X * 26.4583), (int)Math.Round(pixel.Y * 26.4583));
+    }
+
+    static bool Close(Point a, Point b)
+    {
+        return Math.Abs(a.X - b.X) < 400 && Math.Abs(a.Y - b.Y) < 400;
+    }
+
+    [Fact]
+    public void ZigZagMakesAChainWithABondPerSegment()
+    {
+        using (Slate slate = new Slate())
+        {
+            MoleculeGraph2D mg = Chain(slate);
+            Assert.Equal(3, Slate.Count<BondNode>(mg));
+            Assert.Equal(4, Slate.Count<AtomNode>(mg));
+        }
+    }
+
+    [Fact]
+    public void StrokeAlongABondRaisesItsOrder()
+    {
+        using (Slate slate = new Slate())
+        {
+            MoleculeGraph2D mg = Chain(slate);
+            slate.Draw(new Point(254, 275), new Point(297, 300));
+            BondNode bond = BondBetween(mg, new Point(250, 270), new Point(300, 300));
+            Assert.Equal(LinkType.DOUBLE, bond.Link);
+            Assert.Equal(3, Slate.Count<BondNode>(mg));
+        }
+    }
+
+    [Fact]
+    public void ScratchOutRemovesABond()
+    {
+        using (Slate slate = new Slate())
+        {
+            MoleculeGraph2D mg = Chain(slate);
+            // Back and forth across the bond from (300,300) to (350,270), over its whole length.
+            List<Point> scratch = new List<Point>();
+            for (int i = 0; i <= 8; i++)
+            {
+                double t = -0.1 + 1.2 * i / 8, side = i % 2 == 0 ? 12 : -12;
+                scratch.Add(new Point((int)(300 + 50 * t + 0.514 * side), (int)(300 - 30 * t + 0.857 * side)));
+            }
+            slate.Draw(scratch.ToArray());
+            int bonds = 0;
+            foreach (MoleculeGraph2D m in slate.Mixture.Molecules)
+                bonds += Slate.Count<BondNode>(m);
+            Assert.Equal(2, bonds);
+            Assert.Null(BondBetween(slate.Mixture.Molecules[0], new Point(300, 300), new Point(350, 270)));
+        }
+    }
+
+    [Fact]
+    public void LoopAroundAMoleculeSelectsIt()
+    {
+        using (Slate slate = new Slate())
+        {
+            MoleculeGraph2D mg = Chain(slate);
+            slate.Circle(new Point(275, 285), 110);
+            Assert.Same(mg, slate.Mixture.Selected);
+        }
+    }
+
+    [Fact]
+    public void SavedMixtureLoadsBack()
+    {
+        using (Slate slate = new Slate())
+        {
+            Chain(slate);
+            slate.Draw(new Point(254, 275), new Point(297, 300));
+            string file = Path.GetTempFileName();
+            slate.Input.SaveMixture(file);
+            slate.Input.clearScreen();
+            Assert.Empty(slate.Mixture.Molecules);
+            slate.Input.LoadMixture(file);
+            File.Delete(file);
+            Assert.Single(slate.Mixture.Molecules);
+            MoleculeGraph2D mg = slate.Mixture.Molecules[0];
+            Assert.Equal(3, Slate.Count<BondNode>(mg));
+            Assert.Equal(4, Slate.Count<AtomNode>(mg));
+            Assert.Equal(LinkType.DOUBLE, BondBetween(mg, new Point(250, 270), new Point(300, 300)).Link);
+        }
+    }
+
+    [Fact]
+    public void CommonAcidsRowsLoad()
+    {
+        using (Slate slate = new Slate())
+        {
+            byte[] acids = (byte[])new System.Resources.ResourceManager("InputSystem2D.InputRescource", typeof(InputControl).Assembly).GetObject("CommonAcids");
+            List<string> formulas = new List<string>();
+            foreach (MoleculeGraph2D mg in SaveLoad.loadMoleculesFromResourceStream(new MemoryStream(acids), slate.Input))
+                formulas.Add(mg.chemicalFormula());
+            Assert.Equal(new[] { "ClH", "BrH", "H2O4S", "C2H4O2" }, formulas);
+        }
+    }
+}
