@@ -2,16 +2,16 @@ using System;
 
 namespace Viewer
 {
-    public delegate void AtomChangedEventHandler(Atom sender);
+    public delegate void ViewerAtomChangedEventHandler(ViewerAtom sender);
 
-    public class Atom
+    public class ViewerAtom
     {
         /// <summary>
         /// Explicit accessors over a private delegate let ChangeEventClone read the handler list.
         /// </summary>
-        private AtomChangedEventHandler atomChanged = null;
+        private ViewerAtomChangedEventHandler atomChanged = null;
 
-        public event AtomChangedEventHandler AtomChangedEvent
+        public event ViewerAtomChangedEventHandler AtomChangedEvent
         {
             add { atomChanged += value; }
             remove { atomChanged -= value; }
@@ -33,7 +33,7 @@ namespace Viewer
         private int id;
         public int ID { get { return id; } set { id = value; if (atomChanged != null) { atomChanged(this); } } }
 
-        public Atom(int elementNum, double xd, double yd, double zd, int idi)
+        public ViewerAtom(int elementNum, double xd, double yd, double zd, int idi)
         {
             // Fields are set directly, so construction raises no event.
             elementNumber = elementNum; x = xd; y = yd; z = zd; id = idi;
