@@ -356,7 +356,7 @@ namespace NoteApp
                     // The order attribute must be an integer. Any other value makes int.Parse
                     // throw.
                     int order = int.Parse(bond.GetAttribute("order"));
-                    BondSpecification b = new BondSpecification(order, atomSet[firstID], atomSet[secondID], BondSpecification.BondType.Normal);
+                    BondSpecification b = new BondSpecification(order, atomSet[firstID], atomSet[secondID], BondSpecification.BondType.NORMAL);
                     spec.Bonds.Add(b);
                 }
 

@@ -40,14 +40,14 @@ namespace NoteApp
 
             // Each bond holds the same atom objects that were added above; a1 and a2 each take
             // three hydrogens.
-            IM3Engine.BondSpecification b1 = new IM3Engine.BondSpecification(1, a1, a2, IM3Engine.BondSpecification.BondType.Single);
-            IM3Engine.BondSpecification b2 = new IM3Engine.BondSpecification(1, a1, a3, IM3Engine.BondSpecification.BondType.Single);
-            IM3Engine.BondSpecification b3 = new IM3Engine.BondSpecification(1, a1, a4, IM3Engine.BondSpecification.BondType.Triple);
-            IM3Engine.BondSpecification b4 = new IM3Engine.BondSpecification(1, a1, a5, IM3Engine.BondSpecification.BondType.Double);
+            IM3Engine.BondSpecification b1 = new IM3Engine.BondSpecification(1, a1, a2, IM3Engine.BondSpecification.BondType.NORMAL);
+            IM3Engine.BondSpecification b2 = new IM3Engine.BondSpecification(1, a1, a3, IM3Engine.BondSpecification.BondType.NORMAL);
+            IM3Engine.BondSpecification b3 = new IM3Engine.BondSpecification(1, a1, a4, IM3Engine.BondSpecification.BondType.NORMAL);
+            IM3Engine.BondSpecification b4 = new IM3Engine.BondSpecification(1, a1, a5, IM3Engine.BondSpecification.BondType.NORMAL);
 
-            IM3Engine.BondSpecification b5 = new IM3Engine.BondSpecification(1, a2, a6, IM3Engine.BondSpecification.BondType.Single);
-            IM3Engine.BondSpecification b6 = new IM3Engine.BondSpecification(1, a2, a7, IM3Engine.BondSpecification.BondType.Triple);
-            IM3Engine.BondSpecification b7 = new IM3Engine.BondSpecification(1, a2, a8, IM3Engine.BondSpecification.BondType.Double);
+            IM3Engine.BondSpecification b5 = new IM3Engine.BondSpecification(1, a2, a6, IM3Engine.BondSpecification.BondType.NORMAL);
+            IM3Engine.BondSpecification b6 = new IM3Engine.BondSpecification(1, a2, a7, IM3Engine.BondSpecification.BondType.NORMAL);
+            IM3Engine.BondSpecification b7 = new IM3Engine.BondSpecification(1, a2, a8, IM3Engine.BondSpecification.BondType.NORMAL);
 
             molec.Bonds.Add(b1);
             molec.Bonds.Add(b2);

@@ -152,8 +152,8 @@ namespace NoteApp
 
 			//Create input window
 			_inputWindow = new InputWindow(this);
-            // The atom selection handler is attached here and again after each clear, since
-            // clearScreen may replace the mixture that raises it.
+            // The atom selection handler is attached once; a mixture that replaces this one takes
+            // its subscribers over.
             _inputWindow.Input.MenuSet.MoleculeSelectionMenu.MoleculeSelection += new MoleculeGraphSelectionHandler(Mixture_MoleculeSelection);
             _inputWindow.Input.Mixture.AtomSelected += new MoleculeNodeSelectionHandler(Mixture_AtomSelected);
 
@@ -477,7 +477,6 @@ namespace NoteApp
         private void toolStripButton3_Click(object sender, System.EventArgs e)
         {
             _inputWindow.clearScreen();
-            _inputWindow.Input.Mixture.AtomSelected += new MoleculeNodeSelectionHandler(Mixture_AtomSelected);
         }
 
         private void aboutChemPad3ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1337,11 +1336,11 @@ namespace NoteApp
 			/// BeginInvoke. A done update carries a finished molecule; any other is only a progress
 			/// tick that reads builder state later on the UI thread.
 			/// </summary>
-			private void builder_BuilderUpdate(Molecule m, bool done, int replacementIndex)
+			private void builder_BuilderUpdate(Molecule m, bool done, int replacedPermID)
 			{
 				if (done)
 				{
-					viewer.BeginInvoke(new AddMoleculeDelegate(addMolecule), new object[] {m, replacementIndex});
+					viewer.BeginInvoke(new AddMoleculeDelegate(addMolecule), new object[] {m, replacedPermID});
 				}
 				else
 				{
@@ -1377,7 +1376,7 @@ namespace NoteApp
 			/// treatment per call, and any failure while aligning falls back to an identity
 			/// transform so the molecule is still added.
 			/// </summary>
-			private void addMolecule(Molecule m, int replacementIndex)
+			private void addMolecule(Molecule m, int replacedPermID)
 			{
 				Whxf transform;
 
@@ -1447,12 +1446,16 @@ namespace NoteApp
 				
 				if (builder.HasAlternates)
 				{
-					// A negative replacementIndex marks a new alternate rather than a replacement
-					// of one already listed.
-					if (replacementIndex < 0)
+					// A negative replacedPermID marks a new alternate; otherwise it names the listed
+					// molecule this one improves on.
+					if (replacedPermID < 0)
 					{
 						viewer.AddAlternate(m);
 						viewer.ShowMessage((firstAdded?"":"Alternate ") + "Conformation Found");
+					}
+					else
+					{
+						viewer.ReplaceAlternate(m, replacedPermID);
 					}
 				}
 
@@ -1492,7 +1495,7 @@ namespace NoteApp
 
 			#region methods invoked but paired with spawned threads for updating control
 
-			delegate void AddMoleculeDelegate(Molecule m, int replacementIndex);
+			delegate void AddMoleculeDelegate(Molecule m, int replacedPermID);
 			delegate void UpdateDelegate();
 
 			private void ShowFinishedMessage()

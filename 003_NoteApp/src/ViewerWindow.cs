@@ -1385,6 +1385,7 @@ namespace NoteApp
             /// </summary>
             public ToolStripAlternateModelControl(Molecule m) : base(new InternalPanel(m)) {
                 intPanel = ((InternalPanel)Control);
+                viewer = intPanel.v;
                 molecule = m;
                 button = ((InternalPanel)Control).b;
                 button.Click += new EventHandler(ToolStripAlternateModelControl_Click);

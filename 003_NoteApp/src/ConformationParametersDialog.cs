@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using Basics;
+using IM3Engine;
+
+namespace NoteApp
+{
+    /// <summary>
+    /// Options > Conformation Generation Options: the search knobs of the 3D builder, kept in the
+    /// saved preferences. A change applies to the next 3D build.
+    /// </summary>
+    internal class ConformationParametersDialog : Form
+    {
+        private CheckBox searchDisabled = new CheckBox();
+        private CheckBox heuristicsDisabled = new CheckBox();
+        private CheckBox discrepancySearchDisabled = new CheckBox();
+        private NumericUpDown buildSamples = new NumericUpDown();
+        private NumericUpDown highPrioritySamples = new NumericUpDown();
+        private NumericUpDown timeLimit = new NumericUpDown();
+
+        public ConformationParametersDialog()
+        {
+            InitializeComponent();
+
+            searchDisabled.Checked = ConformationBuilder4.SEARCH_DISABLED;
+            heuristicsDisabled.Checked = ConformationBuilder4.HEURISTICS_DISABLED;
+            discrepancySearchDisabled.Checked = ConformationBuilder4.LIMITED_DISCREPANCY_SEARCH_DISABLED;
+            buildSamples.Value = ConformationBuilder4.BUILD_SAMPLES;
+            highPrioritySamples.Value = ConformationBuilder4.HIGH_PRIORITY_SAMPLES_TO_TRY;
+            timeLimit.Value = (decimal)ConformationBuilder4.HARD_TIME_LIMIT.TotalMinutes;
+
+            searchDisabled.CheckedChanged += delegate { ConformationBuilder4.SEARCH_DISABLED = searchDisabled.Checked; };
+            heuristicsDisabled.CheckedChanged += delegate { ConformationBuilder4.HEURISTICS_DISABLED = heuristicsDisabled.Checked; };
+            discrepancySearchDisabled.CheckedChanged += delegate { ConformationBuilder4.LIMITED_DISCREPANCY_SEARCH_DISABLED = discrepancySearchDisabled.Checked; };
+            buildSamples.ValueChanged += delegate { ConformationBuilder4.BUILD_SAMPLES = (int)buildSamples.Value; };
+            highPrioritySamples.ValueChanged += delegate { ConformationBuilder4.HIGH_PRIORITY_SAMPLES_TO_TRY = (int)highPrioritySamples.Value; };
+            timeLimit.ValueChanged += delegate { ConformationBuilder4.HARD_TIME_LIMIT = TimeSpan.FromMinutes((double)timeLimit.Value); };
+
+            UserPreferences.Instance.AddControl(searchDisabled, "Checked", "Conformation Search Disabled");
+            UserPreferences.Instance.AddControl(heuristicsDisabled, "Checked", "Conformation Heuristics Disabled");
+            UserPreferences.Instance.AddControl(discrepancySearchDisabled, "Checked", "Conformation Limited Discrepancy Search Disabled");
+            UserPreferences.Instance.AddControl(buildSamples, "Value", "Conformation Build Samples");
+            UserPreferences.Instance.AddControl(highPrioritySamples, "Value", "Conformation High Priority Samples");
+            UserPreferences.Instance.AddControl(timeLimit, "Value", "Conformation Time Limit Minutes");
+            UserPreferences.Instance.UpdateListedPreferences(new List<object> { searchDisabled, heuristicsDisabled, discrepancySearchDisabled, buildSamples, highPrioritySamples, timeLimit });
+        }
+
+        private void InitializeComponent()
+        {
+            Text = "Conformation Generation Options";
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            StartPosition = FormStartPosition.CenterParent;
+            MaximizeBox = MinimizeBox = false;
+            ClientSize = new Size(340, 250);
+            int y = 12;
+            foreach (CheckBox box in new[] { searchDisabled, heuristicsDisabled, discrepancySearchDisabled })
+            {
+                box.Location = new Point(12, y);
+                box.AutoSize = true;
+                Controls.Add(box);
+                y += 26;
+            }
+            searchDisabled.Text = "Disable the conformation search";
+            heuristicsDisabled.Text = "Disable the search heuristics";
+            discrepancySearchDisabled.Text = "Disable the limited discrepancy search";
+            string[] labels = { "Build samples", "High priority samples to try", "Time limit (minutes)" };
+            NumericUpDown[] numbers = { buildSamples, highPrioritySamples, timeLimit };
+            for (int i = 0; i < numbers.Length; i++)
+            {
+                Label label = new Label();
+                label.Text = labels[i];
+                label.Location = new Point(12, y + 3);
+                label.AutoSize = true;
+                Controls.Add(label);
+                numbers[i].Minimum = 1;
+                numbers[i].Maximum = 1000;
+                numbers[i].Location = new Point(240, y);
+                numbers[i].Width = 80;
+                Controls.Add(numbers[i]);
+                y += 30;
+            }
+            Button ok = new Button();
+            ok.Text = "OK";
+            ok.DialogResult = DialogResult.OK;
+            ok.Location = new Point(245, y + 10);
+            Controls.Add(ok);
+            AcceptButton = ok;
+        }
+    }
+}
