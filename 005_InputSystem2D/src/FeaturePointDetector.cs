@@ -314,6 +314,166 @@ namespace InputSystem2D
 		/// </summary>
 		private static void TemplateClass(Stroke s, List<Stroke> neighbours, Recognition r, List<Recognition.Result> alts)
 		{
+			if (Templates == null || (StrokeCusps(s).Length == 2 && Straightness(s) > 0.9))
+				return;
+			neighbours.Sort(delegate (Stroke x, Stroke y) { return Gap(s, x).CompareTo(Gap(s, y)); });
+			List<KeyValuePair<double, Symbol>> ranked = new List<KeyValuePair<double, Symbol>>();
+			List<Stroke> bestGroup = null;
+			double best = double.MaxValue;
+			for (int size = 1; size <= Math.Min(3, neighbours.Count + 1); size++)
+			{
+				List<Stroke> group = new List<Stroke>();
+				group.Add(s);
+				group.AddRange(neighbours.GetRange(0, size - 1));
+				List<PointF[]> shape = Normalised(group);
+				foreach (Symbol glyph in AllGlyphs())
+				{
+					List<Stroke> glyphStrokes = new List<Stroke>();
+					foreach (Stroke g in glyph.ink.Strokes)
+						glyphStrokes.Add(g);
+					if (glyphStrokes.Count != size)
+						continue;
+					double d = ShapeDistance(shape, Normalised(glyphStrokes));
+					ranked.Add(new KeyValuePair<double, Symbol>(d, glyph));
+					if (d < best)
+					{
+						best = d;
+						bestGroup = group;
+					}
+				}
+			}
+			if (best > TEMPLATE_THRESHOLD)
+				return;
+			ranked.Sort(delegate (KeyValuePair<double, Symbol> x, KeyValuePair<double, Symbol> y) { return x.Key.CompareTo(y.Key); });
+			foreach (KeyValuePair<double, Symbol> candidate in ranked)
+			{
+				string sym = candidate.Value.Sym;
+				// Cl and Br written together give their second letter, which joins the C or B.
+				Recognition.Result result = new Recognition.Result(sym.Length > 1 ? sym[1] : sym[0]);
+				if (!alts.Contains(result))
+					alts.Add(result);
+			}
+			r.strokes = s.Ink.CreateStrokes();
+			foreach (Stroke g in bestGroup)
+				r.strokes.Add(g);
+			if (alts.Count > 1 && ((alts[0].Character == '5' && alts[1].Character == 'S') || (alts[0].Character == 'S' && alts[1].Character == '5')))
+			{
+				r.allograph = "5s";
+				Recognition.Result learned;
+				if (Recognition.learners.Recognize(r.allograph, r.strokes, out learned) && learned.Character != '\0')
+				{
+					alts.Remove(learned);
+					alts.Insert(0, learned);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Mean distance, in units of the larger side, above which a group matches no glyph.
+		/// </summary>
+		private const double TEMPLATE_THRESHOLD = 0.2;
+		private const int RESAMPLED_POINTS = 32;
+
+		private static IEnumerable<Symbol> AllGlyphs()
+		{
+			foreach (Symbol glyph in Templates.Symbols)
+				yield return glyph;
+			foreach (Symbol glyph in Templates.Numbers)
+				yield return glyph;
+		}
+
+		private static double Straightness(Stroke s)
+		{
+			ArrayList skipped = new ArrayList();
+			Point[] pts = Uniquify(s.GetPoints(), ref skipped, null, null);
+			return V2D.Straightness(pts, 0, pts.Length - 1);
+		}
+
+		private static double Gap(Stroke a, Stroke b)
+		{
+			Rectangle x = a.GetBoundingBox(), y = b.GetBoundingBox();
+			return Math.Max(0, Math.Max(x.Left - y.Right, y.Left - x.Right)) + Math.Max(0, Math.Max(x.Top - y.Bottom, y.Top - x.Bottom));
+		}
+
+		/// <summary>
+		/// The strokes resampled to RESAMPLED_POINTS points each, moved to their common box's
+		/// corner and scaled so its larger side is 1.
+		/// </summary>
+		private static List<PointF[]> Normalised(List<Stroke> strokes)
+		{
+			Rectangle box = strokes[0].GetBoundingBox();
+			foreach (Stroke s in strokes)
+				box = Rectangle.Union(box, s.GetBoundingBox());
+			float size = Math.Max(1, Math.Max(box.Width, box.Height));
+			List<PointF[]> result = new List<PointF[]>();
+			foreach (Stroke s in strokes)
+			{
+				Point[] p = s.GetPoints();
+				double[] at = new double[p.Length];
+				for (int i = 1; i < p.Length; i++)
+					at[i] = at[i - 1] + V2D.Dist(p[i - 1], p[i]);
+				PointF[] resampled = new PointF[RESAMPLED_POINTS];
+				int k = 0;
+				for (int j = 0; j < RESAMPLED_POINTS; j++)
+				{
+					double target = at[p.Length - 1] * j / (RESAMPLED_POINTS - 1);
+					while (k < p.Length - 2 && at[k + 1] < target)
+						k++;
+					double span = k + 1 < p.Length ? at[k + 1] - at[k] : 0;
+					double t = span > 0 ? (target - at[k]) / span : 0;
+					Point a = p[k], b = p[Math.Min(k + 1, p.Length - 1)];
+					resampled[j] = new PointF((float)((a.X + (b.X - a.X) * t - box.Left) / size), (float)((a.Y + (b.Y - a.Y) * t - box.Top) / size));
+				}
+				result.Add(resampled);
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Mean point distance between two normalised groups of the same stroke count, over every
+		/// pairing of their strokes and both directions of each stroke.
+		/// </summary>
+		private static double ShapeDistance(List<PointF[]> a, List<PointF[]> b)
+		{
+			double best = double.MaxValue;
+			foreach (int[] order in Orders(b.Count))
+			{
+				double sum = 0;
+				for (int i = 0; i < a.Count; i++)
+				{
+					PointF[] x = a[i], y = b[order[i]];
+					double forward = 0, backward = 0;
+					for (int j = 0; j < x.Length; j++)
+					{
+						forward += Distance(x[j], y[j]);
+						backward += Distance(x[j], y[y.Length - 1 - j]);
+					}
+					sum += Math.Min(forward, backward) / x.Length;
+				}
+				best = Math.Min(best, sum / a.Count);
+			}
+			return best;
+		}
+
+		private static double Distance(PointF a, PointF b)
+		{
+			return Math.Sqrt((a.X - b.X) * (a.X - b.X) + (a.Y - b.Y) * (a.Y - b.Y));
+		}
+
+		private static List<int[]> Orders(int n)
+		{
+			List<int[]> orders = new List<int[]>();
+			if (n == 1)
+				orders.Add(new int[] { 0 });
+			else
+				foreach (int[] rest in Orders(n - 1))
+					for (int position = 0; position < n; position++)
+					{
+						List<int> order = new List<int>(rest);
+						order.Insert(position, n - 1);
+						orders.Add(order.ToArray());
+					}
+			return orders;
 		}
 	}
 }

@@ -1,0 +1,118 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Reflection;
+using InputSystem2D;
+using Xunit;
+
+/// <summary>
+/// Letters and digits written on the slate with the mouse, in shapes made here.
+/// </summary>
+public class LetterTests
+{
+    static Point[] Shape(Point at, params int[] xy)
+    {
+        Point[] p = new Point[xy.Length / 2];
+        for (int i = 0; i < p.Length; i++)
+            p[i] = new Point(at.X + xy[2 * i], at.Y + xy[2 * i + 1]);
+        return p;
+    }
+
+    static Point[] Arc(Point center, int radius, double from, double to)
+    {
+        List<Point> p = new List<Point>();
+        for (int i = 0; i <= 24; i++)
+        {
+            double a = (from + (to - from) * i / 24) * Math.PI / 180;
+            p.Add(new Point(center.X + (int)(radius * Math.Cos(a)), center.Y + (int)(radius * Math.Sin(a))));
+        }
+        return p.ToArray();
+    }
+
+    static List<string> Symbols(Mixture mixture)
+    {
+        List<string> symbols = new List<string>();
+        foreach (MoleculeGraph2D mg in mixture.Molecules)
+            foreach (MoleculeNode n in mg.NodeList)
+                if (n is LetterNode || n is MultiNode)
+                    symbols.Add(((AtomNode)n).Symbol);
+        return symbols;
+    }
+
+    static void Chain(Slate slate)
+    {
+        slate.Draw(new Point(200, 300), new Point(250, 270), new Point(300, 300), new Point(350, 270));
+    }
+
+    [Fact]
+    public void AnOAtTheEndOfABondMakesItOxygen()
+    {
+        using (Slate slate = new Slate())
+        {
+            Chain(slate);
+            slate.Draw(Arc(new Point(368, 264), 10, -90, 275));
+            Assert.Equal(new[] { "O" }, Symbols(slate.Mixture));
+            Assert.Single(slate.Mixture.Molecules);
+            Assert.Equal(4, Slate.Count<AtomNode>(slate.Mixture.Molecules[0]));
+        }
+    }
+
+    [Fact]
+    public void ACThenAnLMakesChlorine()
+    {
+        using (Slate slate = new Slate())
+        {
+            Chain(slate);
+            slate.Draw(Arc(new Point(352, 268), 11, -45, -315));
+            Assert.Equal(new[] { "C" }, Symbols(slate.Mixture));
+            slate.Draw(new Point(372, 254), new Point(372, 282));
+            Assert.Equal(new[] { "Cl" }, Symbols(slate.Mixture));
+        }
+    }
+
+    [Fact]
+    public void AnNAloneMakesANitrogen()
+    {
+        using (Slate slate = new Slate())
+        {
+            slate.Draw(Shape(new Point(500, 500), 0, 30, 0, 0, 20, 30, 20, 0));
+            Assert.Single(slate.Mixture.Molecules);
+            Assert.Equal(new[] { "N" }, Symbols(slate.Mixture));
+        }
+    }
+
+    [Fact]
+    public void ADigitAfterALetterMakesASubscript()
+    {
+        using (Slate slate = new Slate())
+        {
+            slate.Draw(Shape(new Point(500, 500), 0, 30, 0, 0, 20, 30, 20, 0));
+            slate.Draw(Shape(new Point(526, 516), 0, 4, 2, 1, 6, 0, 10, 2, 10, 6, 0, 16, 11, 16));
+            MoleculeGraph2D mg = slate.Mixture.Molecules[0];
+            MultiNode multi = null;
+            foreach (MoleculeNode n in mg.NodeList)
+                if (n is MultiNode)
+                    multi = (MultiNode)n;
+            Assert.NotNull(multi);
+            Assert.Equal("N", multi.Constituents[0].Element.Symbol);
+            Assert.Equal(2, multi.Constituents[0].Multiplicity.Number);
+        }
+    }
+
+    [Fact]
+    public void ACircleAroundALetterOpensTheLetterMenu()
+    {
+        using (Slate slate = new Slate())
+        {
+            Chain(slate);
+            slate.Draw(Arc(new Point(368, 264), 10, -90, 275));
+            slate.Circle(new Point(368, 264), 16);
+            LetterSelectionMenu menu = slate.Input.MenuSet.LetterSelectionMenu;
+            IList options = (IList)typeof(SelectionMenu).GetField("_options", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(menu);
+            Assert.NotEmpty(options);
+            foreach (MenuOption option in options)
+                Assert.True(option.Panel.Visible);
+        }
+    }
+}
