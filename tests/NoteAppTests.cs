@@ -120,7 +120,7 @@ public class NoteAppTests
     }
 
     /// <summary>
-    /// File > Open of a .cp3d file opens a 3D window with the molecule scaled to fit; in the S
+    /// File > Open of a .cp3d file opens a 3D window showing the molecule scaled to fit; in the S
     /// mode a drag across the C-C bond twists it, and the energy meter samples its torsion curve.
     /// </summary>
     [Fact]
@@ -148,6 +148,21 @@ public class NoteAppTests
                 foreach (Atom b in m.Atoms)
                     extent = Math.Max(extent, MoreMath.Distance(a.Location, b.Location));
             Assert.InRange(zoom, extent, 4 * extent);
+
+            // The carbons are drawn in the viewer's window.
+            viewer.renderScene(true);
+            Application.DoEvents();
+            int carbonPixels = 0;
+            using (Bitmap shot = new Bitmap(viewer.Width, viewer.Height))
+            {
+                using (Graphics g = Graphics.FromImage(shot))
+                    g.CopyFromScreen(viewer.PointToScreen(Point.Empty), Point.Empty, viewer.Size);
+                for (int x = 0; x < shot.Width; x += 2)
+                    for (int y = 0; y < shot.Height; y += 2)
+                        if (shot.GetPixel(x, y).ToArgb() == Color.FromArgb(0x90, 0x90, 0x90).ToArgb())
+                            carbonPixels++;
+            }
+            Assert.True(carbonPixels > 10, carbonPixels + " carbon pixels");
 
             MethodInfo project = wrapper.GetType().GetMethod("GetScreenCoordinate", new[] { typeof(Wvec) });
             Atom c1 = (Atom)m.Atoms[0], c2 = (Atom)m.Atoms[1];

@@ -227,4 +227,46 @@ public class SlateTests
             Assert.Equal(new[] { "ClH", "BrH", "H2O4S", "C2H4O2" }, formulas);
         }
     }
+
+    /// <summary>
+    /// A chain with a branch at its second carbon, and a circle around that carbon.
+    /// </summary>
+    static void CircleABranchedCarbon(Slate slate)
+    {
+        Chain(slate);
+        slate.Draw(new Point(250, 270), new Point(250, 215));
+        slate.Circle(new Point(250, 270), 16);
+    }
+
+    [Fact]
+    public void CirclingAStereocentreReachesTheSubscriberOnceAfterEachReplacement()
+    {
+        using (Slate slate = new Slate())
+        {
+            int asked = 0;
+            slate.Mixture.AtomSelected += delegate { asked++; };
+            slate.Input.clearScreen();
+            CircleABranchedCarbon(slate);
+            Assert.Equal(1, asked);
+
+            string file = Path.GetTempFileName();
+            slate.Input.SaveMixture(file);
+            slate.Input.LoadMixture(file);
+            File.Delete(file);
+            slate.Circle(new Point(250, 270), 16);
+            Assert.Equal(2, asked);
+
+            // A scribble of many loops on empty space clears the slate.
+            List<Point> scribble = new List<Point>();
+            for (int i = 0; i <= 240; i++)
+            {
+                double t = i * Math.PI / 20;
+                scribble.Add(new Point(650 + (int)(40 * Math.Cos(t) + 4 * t), 600 + (int)(40 * Math.Sin(t))));
+            }
+            slate.Draw(scribble.ToArray());
+            Assert.Empty(slate.Mixture.Molecules);
+            CircleABranchedCarbon(slate);
+            Assert.Equal(3, asked);
+        }
+    }
 }

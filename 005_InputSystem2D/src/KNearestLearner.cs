@@ -127,11 +127,13 @@ namespace InputSystem2D
 				Console.WriteLine("Skipped " + path + ": not a " + analyzer.Version + " file");
 				return;
 			}
+			// The vector length of the analyzer, taken from any stroke.
+			int expected = Vector(new Ink().CreateStroke(new System.Drawing.Point[] { new System.Drawing.Point(0, 0), new System.Drawing.Point(100, 100), new System.Drawing.Point(200, 0) })).Length;
 			for (int i = 1; i < lines.Length; i++)
 			{
 				string[] parts = lines[i].Split(',');
 				double[] v = new double[parts.Length];
-				bool ok = true;
+				bool ok = parts.Length == expected;
 				for (int j = 0; j < parts.Length && ok; j++)
 					ok = double.TryParse(parts[j], NumberStyles.Float, CultureInfo.InvariantCulture, out v[j]);
 				if (!ok)

@@ -39,13 +39,13 @@ namespace Microsoft.Ink
         /// </summary>
         private const double CUSP_SPAN = 80;
 
-        public static Rectangle Union(IEnumerable<Stroke> strokes)
+        public static Rectangle Union(IEnumerable<Stroke> strokes, bool skipDeleted = true)
         {
             bool any = false;
             int minX = 0, minY = 0, maxX = 0, maxY = 0;
             foreach (Stroke s in strokes)
             {
-                if (s.deleted)
+                if (s.deleted && skipDeleted)
                     continue;
                 foreach (PointD d in s.points)
                 {
@@ -161,7 +161,10 @@ namespace Microsoft.Ink
                 for (int j = i + 2; j + 1 < points.Count; j++)
                 {
                     double t, u;
-                    if (Cross(points[i], points[i + 1], points[j], points[j + 1], out t, out u))
+                    // The second segment is moved by a fraction of an ink unit, so paths on the same
+                    // grid that cross at a shared point count once, and a shared point that is only
+                    // touched does not count.
+                    if (Cross(points[i], points[i + 1], Nudged(points[j]), Nudged(points[j + 1]), out t, out u))
                     {
                         result.Add((float)(i + t));
                         result.Add((float)(j + u));
@@ -181,9 +184,12 @@ namespace Microsoft.Ink
                 return false;
             t = ((c.X - a.X) * sy - (c.Y - a.Y) * sx) / denominator;
             u = ((c.X - a.X) * ry - (c.Y - a.Y) * rx) / denominator;
-            // Half-open, so a crossing at a vertex counts once; a shared point is a touch, not a
-            // crossing.
-            return t >= 0 && t < 1 && u >= 0 && u < 1 && !(t == 0 && u == 0);
+            return t >= 0 && t <= 1 && u >= 0 && u <= 1;
+        }
+
+        private static PointD Nudged(PointD p)
+        {
+            return new PointD(p.X + 0.37, p.Y + 0.23);
         }
 
         /// <summary>

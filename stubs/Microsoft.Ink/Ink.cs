@@ -288,7 +288,7 @@ namespace Microsoft.Ink
 
         public Rectangle GetBoundingBox()
         {
-            return Geometry.Union(new Stroke[] { this });
+            return Geometry.Union(new Stroke[] { this }, false);
         }
 
         public void Move(float offsetX, float offsetY)
