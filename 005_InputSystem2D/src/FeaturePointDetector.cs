@@ -134,12 +134,13 @@ namespace InputSystem2D
 		private static int[] StrokeCusps(Stroke s)
 		{
 			ArrayList skipped = new ArrayList();
-			Point[] pts = Uniquify(s.GetPoints(), ref skipped, null, null);
+			Point[] original = s.GetPoints();
+			Point[] pts = Uniquify(original, ref skipped, null, null);
 			List<int> cusps = CuspIndices(pts);
 			int[] result = new int[Math.Max(2, cusps.Count)];
 			for (int i = 0; i < cusps.Count; i++)
 				result[i] = convertIndex(cusps[i], skipped);
-			result[result.Length - 1] = s.GetPoints().Length - 1;
+			result[result.Length - 1] = original.Length - 1;
 			return result;
 		}
 
@@ -160,9 +161,9 @@ namespace InputSystem2D
 			List<Stroke> neighbours = Neighbours(s);
 			try
 			{
-				GroupClass(s, neighbours, r, alts);
+				GroupClass(s, cusps, neighbours, r, alts);
 				if (alts.Count == 0)
-					TemplateClass(s, neighbours, r, alts);
+					TemplateClass(s, cusps, neighbours, r, alts);
 			}
 			catch (Exception ex)
 			{
@@ -208,9 +209,9 @@ namespace InputSystem2D
 		/// <summary>
 		/// Two straight strokes read together: crossing as '+', parallel and near horizontal as '='.
 		/// </summary>
-		private static void GroupClass(Stroke s, List<Stroke> neighbours, Recognition r, List<Recognition.Result> alts)
+		private static void GroupClass(Stroke s, int[] cusps, List<Stroke> neighbours, Recognition r, List<Recognition.Result> alts)
 		{
-			if (neighbours.Count != 1 || StrokeCusps(s).Length != 2 || StrokeCusps(neighbours[0]).Length != 2)
+			if (neighbours.Count != 1 || cusps.Length != 2 || StrokeCusps(neighbours[0]).Length != 2)
 				return;
 			Point[] a = s.GetPoints(), b = neighbours[0].GetPoints();
 			Point a0 = a[0], a1 = a[a.Length - 1], b0 = b[0], b1 = b[b.Length - 1];
@@ -312,9 +313,9 @@ namespace InputSystem2D
 		/// Letters and digits matched against the recorded glyph templates; nothing is added when no
 		/// template is close enough.
 		/// </summary>
-		private static void TemplateClass(Stroke s, List<Stroke> neighbours, Recognition r, List<Recognition.Result> alts)
+		private static void TemplateClass(Stroke s, int[] cusps, List<Stroke> neighbours, Recognition r, List<Recognition.Result> alts)
 		{
-			if (Templates == null || (StrokeCusps(s).Length == 2 && Straightness(s) > 0.9))
+			if (Templates == null || (cusps.Length == 2 && Straightness(s) > 0.9))
 				return;
 			neighbours.Sort(delegate (Stroke x, Stroke y) { return Gap(s, x).CompareTo(Gap(s, y)); });
 			List<KeyValuePair<double, Symbol>> ranked = new List<KeyValuePair<double, Symbol>>();

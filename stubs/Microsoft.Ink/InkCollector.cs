@@ -87,11 +87,10 @@ namespace Microsoft.Ink
             get { return defaultDrawingAttributes; }
         }
 
-        private PointD ToInk(int x, int y)
+        private static PointD ToInk(Graphics g, int x, int y)
         {
-            using (Graphics g = control.CreateGraphics())
-                return new PointD(Math.Round(x * 2540.0 / g.DpiX, MidpointRounding.AwayFromZero),
-                    Math.Round(y * 2540.0 / g.DpiY, MidpointRounding.AwayFromZero));
+            return new PointD(Math.Round(x * 2540.0 / g.DpiX, MidpointRounding.AwayFromZero),
+                Math.Round(y * 2540.0 / g.DpiY, MidpointRounding.AwayFromZero));
         }
 
         private void control_MouseDown(object sender, MouseEventArgs e)
@@ -99,7 +98,8 @@ namespace Microsoft.Ink
             if (!enabled || wet != null || e.Button != MouseButtons.Left)
                 return;
             wet = new List<PointD>();
-            wet.Add(ToInk(e.X, e.Y));
+            using (Graphics g = control.CreateGraphics())
+                wet.Add(ToInk(g, e.X, e.Y));
             wetAttributes = defaultDrawingAttributes.Copy();
         }
 
@@ -107,20 +107,23 @@ namespace Microsoft.Ink
         {
             if (wet == null)
                 return;
-            PointD p = ToInk(e.X, e.Y);
-            PointD last = wet[wet.Count - 1];
-            if (p.X == last.X && p.Y == last.Y)
-                return;
-            wet.Add(p);
             using (Graphics g = control.CreateGraphics())
+            {
+                PointD p = ToInk(g, e.X, e.Y);
+                PointD last = wet[wet.Count - 1];
+                if (p.X == last.X && p.Y == last.Y)
+                    return;
+                wet.Add(p);
                 renderer.DrawPoints(g, new List<PointD> { last, p }, wetAttributes);
+            }
         }
 
         private void control_MouseUp(object sender, MouseEventArgs e)
         {
             if (wet == null || e.Button != MouseButtons.Left)
                 return;
-            wet.Add(ToInk(e.X, e.Y));
+            using (Graphics g = control.CreateGraphics())
+                wet.Add(ToInk(g, e.X, e.Y));
             Rectangle bounds = WetBounds();
             List<PointD> points = wet;
             wet = null;
