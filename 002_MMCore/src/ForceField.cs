@@ -150,6 +150,7 @@ namespace MMCore {
             string line = reader.ReadLine();
             lineCnt++;
 
+            try {
             while (line != null) {
                 switch (stage) {
                     case 1: // reading title
@@ -498,7 +499,10 @@ namespace MMCore {
                 line = reader.ReadLine();
                 lineCnt++;
             }
-            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            finally {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
 		/// <summary>

@@ -97,6 +97,8 @@ namespace InputSystem2D
 			SymbolGrabber glyphs = ic.MenuSet.SymbolGrabber;
 			MoleculeGraph2D mg = null;
 			string pendingAtom = null;
+			// The strokes of an ATOM whose symbol has no glyph, from its STROKE lines.
+			Ink pendingStrokes = null;
 			string line = reader.ReadLine();
 			if (line == null || line.Trim() != "MIXTURE 1")
 				throw new FormatException("Line 1: not a mixture file");
@@ -111,7 +113,7 @@ namespace InputSystem2D
 						continue;
 					if (f[0] != "STROKE" && pendingAtom != null)
 					{
-						AddAtom(mg, pendingAtom, glyphs);
+						AddAtom(mg, pendingAtom, pendingStrokes, glyphs);
 						pendingAtom = null;
 					}
 					switch (f[0])
@@ -171,8 +173,6 @@ namespace InputSystem2D
 			return molecules;
 		}
 
-		private static Ink pendingStrokes;
-
 		private static int Int(string s)
 		{
 			return int.Parse(s, CultureInfo.InvariantCulture);
@@ -182,11 +182,11 @@ namespace InputSystem2D
 		/// A letter atom from an ATOM record: the template glyph (or the record's own strokes),
 		/// sized and centred as written.
 		/// </summary>
-		private static void AddAtom(MoleculeGraph2D mg, string record, SymbolGrabber glyphs)
+		private static void AddAtom(MoleculeGraph2D mg, string record, Ink ownStrokes, SymbolGrabber glyphs)
 		{
 			string[] f = record.Trim().Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 			Symbol glyph = glyphs.grabSymbol(f[1]);
-			HeteroatomNode atom = new HeteroatomNode(glyph != null ? glyph.ink.Strokes : pendingStrokes.Strokes, f[1]);
+			HeteroatomNode atom = new HeteroatomNode(glyph != null ? glyph.ink.Strokes : ownStrokes.Strokes, f[1]);
 			Size(atom, Int(f[4]), Int(f[5]));
 			atom.setInkCenter(new Point(Int(f[2]), Int(f[3])));
 			mg.addNode(atom);

@@ -626,7 +626,7 @@ namespace Basics
 			fb = fx();
 			if(fb >= fa)
 			{
-				c = b; fc = fb;
+				c = b;
 				while(fb >= fa && b > ZERO*ZERO)
 				{
 					b *= GOLDEN2;
