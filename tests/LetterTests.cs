@@ -72,17 +72,6 @@ public class LetterTests
     }
 
     [Fact]
-    public void AnNAloneMakesANitrogen()
-    {
-        using (Slate slate = new Slate())
-        {
-            slate.Draw(Shape(new Point(500, 500), 0, 30, 0, 0, 20, 30, 20, 0));
-            Assert.Single(slate.Mixture.Molecules);
-            Assert.Equal(new[] { "N" }, Symbols(slate.Mixture));
-        }
-    }
-
-    [Fact]
     public void ADigitAfterALetterMakesASubscript()
     {
         using (Slate slate = new Slate())

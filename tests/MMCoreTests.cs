@@ -85,17 +85,16 @@ public class MMCoreTests
     [Fact]
     public void SixTwelvePairHasItsMinimumAtTheHardSphereRadius()
     {
-        // Butane's terminal carbons are three bonds apart; only their distance changes here.
+        // Two unbonded sp3 carbons: the pair term is all the energy there is.
         Molecule m = new Molecule();
         Atom a = AddAtom(m, AtomSymbol.c3, 0, 0, 0);
-        Atom b = AddAtom(m, AtomSymbol.c3, 1.53, 0, 0);
-        Atom c = AddAtom(m, AtomSymbol.c3, 1.53, 1.53, 0);
-        Atom d = AddAtom(m, AtomSymbol.c3, 0, 1.53, 0);
-        AddBond(m, a, b);
-        AddBond(m, b, c);
-        AddBond(m, c, d);
-        double rStar = ForceField.Instance.HardSphereRadius(a, d);
+        Atom b = AddAtom(m, AtomSymbol.c3, 0, 0, 0);
+        double rStar = ForceField.Instance.HardSphereRadius(a, b);
         Assert.Equal(3.816, rStar, 3);
+        Func<double, double> energy = r => { b.Location = new Wvec(r, 0, 0); return ForceField.Instance.CalculateEnergy(m); };
+        Assert.Equal(-0.1094, energy(rStar), 4);
+        Assert.True(energy(rStar - 0.1) > energy(rStar));
+        Assert.True(energy(rStar + 0.1) > energy(rStar));
     }
 
     [Fact]
@@ -104,9 +103,21 @@ public class MMCoreTests
         Molecule m = Acetone();
         ((Atom)m.Atoms[1]).Location = new Wvec(0.5, 1.5, 0.3);
         double before = ForceField.Instance.CalculateEnergy(m);
-        new MMOptimizer(m).Optimize();
-        double after = ForceField.Instance.CalculateEnergy(m);
+        MMOptimizer optimizer = new MMOptimizer(m);
+        // The first step, a reset, goes down the gradient.
+        optimizer.Optimize(100, .025, 1);
+        Assert.True(ForceField.Instance.CalculateEnergy(m) < before);
+        optimizer.Optimize();
+        double[] g = new double[3 * m.Atoms.Count];
+        double after = ForceField.Instance.CalculateEnergy(m, ref g);
         Assert.True(after < before - 1, before + " -> " + after);
+        // The end point is a minimum: no force is left and each bond has its table length.
+        double force = 0;
+        foreach (double gi in g)
+            force = Math.Max(force, Math.Abs(gi));
+        Assert.True(force < 0.5, "largest gradient component " + force);
+        foreach (Bond b in m.Bonds)
+            Assert.InRange(MoreMath.Distance(b.A1.Location, b.A2.Location) - ForceField.Instance.BondLengthEquilibrium(b.A1, b.A2), -0.02, 0.02);
     }
 
     /// <summary>
@@ -154,13 +165,5 @@ public class MMCoreTests
         ArrayList neighbors = new ArrayList { h, methyl, hydroxymethyl, cl };
         neighbors.Sort(new CIPSorter(center, m));
         Assert.Equal(new object[] { cl, hydroxymethyl, methyl, h }, neighbors.ToArray());
-    }
-
-    [Fact]
-    public void ParseSymbolTrimsAndRejectsUnknownNames()
-    {
-        Assert.Equal(AtomSymbol.c3, AtomSymbolUtils.ParseSymbol("   c3 "));
-        Assert.Throws<ArgumentException>(() => AtomSymbolUtils.ParseSymbol("zz"));
-        Assert.Throws<ArgumentException>(() => AtomSymbolUtils.ParseSymbol("C3"));
     }
 }

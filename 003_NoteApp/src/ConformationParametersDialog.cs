@@ -31,12 +31,12 @@ namespace NoteApp
             highPrioritySamples.Value = ConformationBuilder4.HIGH_PRIORITY_SAMPLES_TO_TRY;
             timeLimit.Value = (decimal)ConformationBuilder4.HARD_TIME_LIMIT.TotalMinutes;
 
-            searchDisabled.CheckedChanged += delegate { ConformationBuilder4.SEARCH_DISABLED = searchDisabled.Checked; };
-            heuristicsDisabled.CheckedChanged += delegate { ConformationBuilder4.HEURISTICS_DISABLED = heuristicsDisabled.Checked; };
-            discrepancySearchDisabled.CheckedChanged += delegate { ConformationBuilder4.LIMITED_DISCREPANCY_SEARCH_DISABLED = discrepancySearchDisabled.Checked; };
-            buildSamples.ValueChanged += delegate { ConformationBuilder4.BUILD_SAMPLES = (int)buildSamples.Value; };
-            highPrioritySamples.ValueChanged += delegate { ConformationBuilder4.HIGH_PRIORITY_SAMPLES_TO_TRY = (int)highPrioritySamples.Value; };
-            timeLimit.ValueChanged += delegate { ConformationBuilder4.HARD_TIME_LIMIT = TimeSpan.FromMinutes((double)timeLimit.Value); };
+            searchDisabled.CheckedChanged += new EventHandler(searchDisabled_CheckedChanged);
+            heuristicsDisabled.CheckedChanged += new EventHandler(heuristicsDisabled_CheckedChanged);
+            discrepancySearchDisabled.CheckedChanged += new EventHandler(discrepancySearchDisabled_CheckedChanged);
+            buildSamples.ValueChanged += new EventHandler(buildSamples_ValueChanged);
+            highPrioritySamples.ValueChanged += new EventHandler(highPrioritySamples_ValueChanged);
+            timeLimit.ValueChanged += new EventHandler(timeLimit_ValueChanged);
 
             UserPreferences.Instance.AddControl(searchDisabled, "Checked", "Conformation Search Disabled");
             UserPreferences.Instance.AddControl(heuristicsDisabled, "Checked", "Conformation Heuristics Disabled");
@@ -44,7 +44,44 @@ namespace NoteApp
             UserPreferences.Instance.AddControl(buildSamples, "Value", "Conformation Build Samples");
             UserPreferences.Instance.AddControl(highPrioritySamples, "Value", "Conformation High Priority Samples");
             UserPreferences.Instance.AddControl(timeLimit, "Value", "Conformation Time Limit Minutes");
-            UserPreferences.Instance.UpdateListedPreferences(new List<object> { searchDisabled, heuristicsDisabled, discrepancySearchDisabled, buildSamples, highPrioritySamples, timeLimit });
+            List<object> controls = new List<object>();
+            controls.Add(searchDisabled);
+            controls.Add(heuristicsDisabled);
+            controls.Add(discrepancySearchDisabled);
+            controls.Add(buildSamples);
+            controls.Add(highPrioritySamples);
+            controls.Add(timeLimit);
+            UserPreferences.Instance.UpdateListedPreferences(controls);
+        }
+
+        private void searchDisabled_CheckedChanged(object sender, EventArgs e)
+        {
+            ConformationBuilder4.SEARCH_DISABLED = searchDisabled.Checked;
+        }
+
+        private void heuristicsDisabled_CheckedChanged(object sender, EventArgs e)
+        {
+            ConformationBuilder4.HEURISTICS_DISABLED = heuristicsDisabled.Checked;
+        }
+
+        private void discrepancySearchDisabled_CheckedChanged(object sender, EventArgs e)
+        {
+            ConformationBuilder4.LIMITED_DISCREPANCY_SEARCH_DISABLED = discrepancySearchDisabled.Checked;
+        }
+
+        private void buildSamples_ValueChanged(object sender, EventArgs e)
+        {
+            ConformationBuilder4.BUILD_SAMPLES = (int)buildSamples.Value;
+        }
+
+        private void highPrioritySamples_ValueChanged(object sender, EventArgs e)
+        {
+            ConformationBuilder4.HIGH_PRIORITY_SAMPLES_TO_TRY = (int)highPrioritySamples.Value;
+        }
+
+        private void timeLimit_ValueChanged(object sender, EventArgs e)
+        {
+            ConformationBuilder4.HARD_TIME_LIMIT = TimeSpan.FromMinutes((double)timeLimit.Value);
         }
 
         private void InitializeComponent()
@@ -55,7 +92,8 @@ namespace NoteApp
             MaximizeBox = MinimizeBox = false;
             ClientSize = new Size(340, 250);
             int y = 12;
-            foreach (CheckBox box in new[] { searchDisabled, heuristicsDisabled, discrepancySearchDisabled })
+            CheckBox[] boxes = { searchDisabled, heuristicsDisabled, discrepancySearchDisabled };
+            foreach (CheckBox box in boxes)
             {
                 box.Location = new Point(12, y);
                 box.AutoSize = true;

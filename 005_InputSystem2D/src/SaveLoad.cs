@@ -128,7 +128,7 @@ namespace InputSystem2D
 							break;
 						case "BOND":
 							LinkType link = (LinkType)Enum.Parse(typeof(LinkType), f[5]);
-							if (!mg.addTwoCarbonSegmentDuplicate(new Point(Int(f[1]), Int(f[2])), new Point(Int(f[3]), Int(f[4])), null, null, null))
+							if (!mg.addTwoCarbonSegmentDuplicate(new Point(ParseInteger(f[1]), ParseInteger(f[2])), new Point(ParseInteger(f[3]), ParseInteger(f[4])), null, null, null))
 								break;
 							int steps = link == LinkType.TRIPLE || link == LinkType.DASH ? 2 : link == LinkType.SINGLE ? 0 : 1;
 							for (int i = 0; i < steps; i++)
@@ -149,7 +149,7 @@ namespace InputSystem2D
 							for (int i = 1; i < f.Length; i++)
 							{
 								string[] xy = f[i].Split(',');
-								points.Add(new Point(Int(xy[0]), Int(xy[1])));
+								points.Add(new Point(ParseInteger(xy[0]), ParseInteger(xy[1])));
 							}
 							pendingStrokes.CreateStroke(points.ToArray());
 							break;
@@ -157,7 +157,7 @@ namespace InputSystem2D
 							AddMulti(mg, f, glyphs);
 							break;
 						case "CHARGE":
-							mg.nearestAtomNode(new Point(Int(f[1]), Int(f[2]))).Charge.Value = Int(f[3]);
+							mg.nearestAtomNode(new Point(ParseInteger(f[1]), ParseInteger(f[2]))).Charge.Value = ParseInteger(f[3]);
 							break;
 						default:
 							throw new FormatException("unknown record " + f[0]);
@@ -173,7 +173,7 @@ namespace InputSystem2D
 			return molecules;
 		}
 
-		private static int Int(string s)
+		private static int ParseInteger(string s)
 		{
 			return int.Parse(s, CultureInfo.InvariantCulture);
 		}
@@ -187,13 +187,13 @@ namespace InputSystem2D
 			string[] f = record.Trim().Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 			Symbol glyph = glyphs.grabSymbol(f[1]);
 			HeteroatomNode atom = new HeteroatomNode(glyph != null ? glyph.ink.Strokes : ownStrokes.Strokes, f[1]);
-			Size(atom, Int(f[4]), Int(f[5]));
-			atom.setInkCenter(new Point(Int(f[2]), Int(f[3])));
+			ScaleToSize(atom, ParseInteger(f[4]), ParseInteger(f[5]));
+			atom.setInkCenter(new Point(ParseInteger(f[2]), ParseInteger(f[3])));
 			mg.addNode(atom);
-			atom.Charge.Value = Int(f[6]);
+			atom.Charge.Value = ParseInteger(f[6]);
 		}
 
-		private static void Size(MoleculeNode node, int width, int height)
+		private static void ScaleToSize(MoleculeNode node, int width, int height)
 		{
 			Rectangle r = node.Bounds;
 			if (r.Width > 0 && r.Height > 0 && width > 0 && height > 0)
@@ -206,7 +206,7 @@ namespace InputSystem2D
 		/// </summary>
 		private static void AddMulti(MoleculeGraph2D mg, string[] f, SymbolGrabber glyphs)
 		{
-			int height = Int(f[3]);
+			int height = ParseInteger(f[3]);
 			List<Constituent> constituents = new List<Constituent>();
 			for (int i = 5; i < f.Length; i++)
 			{
@@ -230,9 +230,9 @@ namespace InputSystem2D
 				constituents.Add(c);
 			}
 			MultiNode multi = new MultiNode(constituents);
-			multi.CenterPoint = new Point(Int(f[1]), Int(f[2]));
+			multi.CenterPoint = new Point(ParseInteger(f[1]), ParseInteger(f[2]));
 			mg.addNode(multi);
-			multi.Charge.Value = Int(f[4]);
+			multi.Charge.Value = ParseInteger(f[4]);
 		}
 	}
 }

@@ -1,5 +1,5 @@
 // A plain stand-in for the native 3D renderer ChemCPP, so the Viewer runs on this platform.
-// It records the state the managed code sends, computes every value the managed code reads
+// It keeps what it draws and picks of the state the managed code sends, computes every value the managed code reads
 // back through one projection of the real window size, and draws only the background, atoms
 // as filled circles coloured by element and bonds as lines, in the X11 window it is given.
 #include <X11/Xlib.h>
@@ -26,14 +26,11 @@ struct Instance {
     int back[3] = {0, 0, 0};
     float zoom = 4;
     double R[3][3] = {{1, 0, 0}, {0, 1, 0}, {0, 0, 1}};
-    bool perspective = true, dragArrow = true, newman = false, chiralityMode = false;
+    bool perspective = true;
     int style = 0;
-    BondStruct selected = {-1, -1, -1}, hovered = {-1, -1, -1};
-    std::vector<int> newmanLists[2];
-    int chi = 0, a[4] = {-1, -1, -1, -1}, answer = 0;
+    int chi = 0, a[4] = {-1, -1, -1, -1};
     bool haveChirality = false;
-    std::vector<double> meterDegrees, meterEnergies;
-    double slider = 0, dihedral = 0;
+    double slider = 0;
 };
 
 static Display* display = nullptr;
@@ -173,9 +170,6 @@ void ClearModels(void* inst) {
     Instance* in = (Instance*)inst;
     in->models.clear();
     in->current = in->hover = in->edited = -1;
-    in->selected = in->hovered = {-1, -1, -1};
-    in->newmanLists[0].clear();
-    in->newmanLists[1].clear();
 }
 void ClearModel(void* inst, int id) {
     auto it = ((Instance*)inst)->models.find(id);
@@ -201,11 +195,8 @@ void UpdateAtomByIndex(void* inst, int i, float x, float y, float z) {
 }
 void EndModel(void* inst) { ((Instance*)inst)->edited = -1; }
 void RemoveModel(void* inst, int id) { ((Instance*)inst)->models.erase(id); }
-void AddNewmanAtom(void* inst, int id, int list) { ((Instance*)inst)->newmanLists[list ? 1 : 0].push_back(id); }
-void ClearNewmanProjection(void* inst) {
-    ((Instance*)inst)->newmanLists[0].clear();
-    ((Instance*)inst)->newmanLists[1].clear();
-}
+void AddNewmanAtom(void*, int, int) {}
+void ClearNewmanProjection(void*) {}
 void SetChirality(void* inst, int chi, int a1, int a2, int a3, int a4) {
     Instance* in = (Instance*)inst;
     in->chi = chi;
@@ -220,33 +211,18 @@ void TranslateModel(void*, int, float, float, float) {}
 void ToggleElectronFields(void*) {}
 void TogglePerspective(void* inst) { ((Instance*)inst)->perspective = !((Instance*)inst)->perspective; }
 void ToggleTransparency(void*) {}
-void ToggleNewmanSelectionTool(void* inst) {
-    Instance* in = (Instance*)inst;
-    in->newman = !in->newman;
-    in->selected = in->hovered = {-1, -1, -1};
-    ClearNewmanProjection(inst);
-    in->meterDegrees.clear();
-    in->meterEnergies.clear();
-}
-void ToggleNewmanDragArrow(void* inst) { ((Instance*)inst)->dragArrow = !((Instance*)inst)->dragArrow; }
-void ToggleChiralityMode(void* inst) { ((Instance*)inst)->chiralityMode = !((Instance*)inst)->chiralityMode; ((Instance*)inst)->answer = 0; }
+void ToggleNewmanSelectionTool(void*) {}
+void ToggleNewmanDragArrow(void*) {}
+void ToggleChiralityMode(void*) {}
 void RenderSpacefill(void* inst) { ((Instance*)inst)->style = 1; }
 void RenderDots(void* inst) { ((Instance*)inst)->style = 2; }
 void RenderBallAndStick(void* inst) { ((Instance*)inst)->style = 0; }
 BondStruct HoverOverBond(void* inst, int x, int y) { return PickBond((Instance*)inst, x, y); }
-void MouseHoverNewman(void* inst, int x, int y) { ((Instance*)inst)->hovered = PickBond((Instance*)inst, x, y); }
-BondStruct MouseDownNewman(void* inst, int x, int y) {
-    Instance* in = (Instance*)inst;
-    BondStruct b = PickBond(in, x, y);
-    if (b.order != -1) {
-        in->selected = b;
-        ClearNewmanProjection(inst);
-    }
-    return b;
-}
+void MouseHoverNewman(void*, int, int) {}
+BondStruct MouseDownNewman(void* inst, int x, int y) { return PickBond((Instance*)inst, x, y); }
 void NewmanSwitch(void*) {}
-void RClick(void* inst) { ((Instance*)inst)->answer = 1; }
-void SClick(void* inst) { ((Instance*)inst)->answer = 2; }
+void RClick(void*) {}
+void SClick(void*) {}
 void ToggleFontChooser(void*) {}
 void MoveFontChooser(void*, int, int) {}
 void MoleculeChanged(void*) {}
@@ -261,19 +237,16 @@ PointStruct GetScreenCoordinate(void* inst, float x, float y, float z) {
     Projected p = Project(in, x, y, z);
     return {(int)std::lround(p.x), (int)std::lround(p.y)};
 }
-void MouseDownChirality(void* inst, int which) { ((Instance*)inst)->answer = which; }
-void AddEnergyMeterPoint(void* inst, double deg, double kcal) {
-    ((Instance*)inst)->meterDegrees.push_back(deg);
-    ((Instance*)inst)->meterEnergies.push_back(kcal);
-}
-void ClearEnergyMeterPoints(void* inst) { ((Instance*)inst)->meterDegrees.clear(); ((Instance*)inst)->meterEnergies.clear(); }
+void MouseDownChirality(void*, int) {}
+void AddEnergyMeterPoint(void*, double, double) {}
+void ClearEnergyMeterPoints(void*) {}
 double SlideEnergyMeter(void* inst, double shift) {
     Instance* in = (Instance*)inst;
     in->slider = std::fmod(in->slider + shift, 360.0);
     if (in->slider < 0) in->slider += 360;
     return in->slider;
 }
-void SetDihedralAngle(void* inst, double deg) { ((Instance*)inst)->dihedral = deg; }
+void SetDihedralAngle(void*, double) {}
 int IsChiralityAtomOriented(void* inst) {
     Instance* in = (Instance*)inst;
     if (!in->haveChirality) return 0;
