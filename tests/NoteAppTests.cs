@@ -156,6 +156,9 @@ public class NoteAppTests
             double after = MoreMath.DihedralAngle(h1.Location, c1.Location, c2.Location, h2.Location);
             Assert.True(MoreMath.AngleDifference(before, after) > 0.3, before + " -> " + after);
             Assert.InRange(MoreMath.Distance(c1.Location, c2.Location), 1.52, 1.54);
+            // The energy label shows the energy of the twisted shape.
+            ToolStripLabel energyLabel = (ToolStripLabel)Field(window, "toolStripLabel1");
+            Assert.Equal(ForceField.Instance.CalculateEnergy(m).ToString("G3") + " kcal/Mol", energyLabel.Text);
 
             Delegate selected = (Delegate)Field(viewer, "NewmanBondSelectedEvent");
             float[] samples = null;

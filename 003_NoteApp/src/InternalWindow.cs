@@ -42,6 +42,9 @@ namespace NoteApp
             {
                 messageLabel = new Label();
                 messageLabel.AutoSize = true;
+                // Measured and drawn by the same text renderer, so the label is sized to hold the
+                // whole text in any font.
+                messageLabel.UseCompatibleTextRendering = true;
                 messageLabel.BackColor = Color.LightYellow;
                 messageLabel.BorderStyle = BorderStyle.FixedSingle;
                 messageLabel.Location = new Point(10, 30);

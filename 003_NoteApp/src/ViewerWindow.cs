@@ -46,7 +46,7 @@ namespace NoteApp
 		private System.Windows.Forms.ToolStripMenuItem alternatesToolStripMenuItem;
 		private Size iconSize = new Size(40, 40);
 		private bool energyInJoules = false;
-        private System.Windows.Forms.ToolStripLabel processingLabel;
+        private System.Windows.Forms.ToolStripMenuItem processingLabel;
         private System.Windows.Forms.ToolStripMenuItem stopToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem statusGoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem statusStopToolStripMenuItem;
@@ -144,8 +144,9 @@ namespace NoteApp
             // indicator on the right of the menu bar.
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ViewerWindow));
 
-            // Create the label object using a data icon as image, then put it in the far right.
-            processingLabel = new ToolStripLabel((Image)resources.GetObject("statusGoToolStripMenuItem.Image"));
+            // Create the indicator as a menu item, since an MDI merge takes only menu items, using a
+            // data icon as image, then put it in the far right.
+            processingLabel = new ToolStripMenuItem((Image)resources.GetObject("statusGoToolStripMenuItem.Image"));
             processingLabel.Alignment = ToolStripItemAlignment.Right;
             processingLabel.DisplayStyle = ToolStripItemDisplayStyle.Image;
             processingLabel.BackColor = System.Drawing.Color.Black;
@@ -159,7 +160,7 @@ namespace NoteApp
 			_viewer.AutoSize = true;
 			_viewer.MouseLeave += new EventHandler(ViewerWindow_MouseLeave);
 			_viewer.ModelSetEvent += new ModelSetEventHandler(_viewer_ModelSetEvent);
-			_viewer.NewmanBondRotateEvent += new NewmanBondRotateEventHandler(_viewer_NewmanBondRotateEvent);
+			_viewer.NewmanBondRotateEvent += new NewmanBondRotateEventHandler(ViewerWindow_NewmanBondRotateEvent);
 			_mainApp = parent;
 			// UserPaint is turned on so that Paint fires. Paint re-renders the scene and refreshes
 			// the icon.
@@ -167,9 +168,10 @@ namespace NoteApp
 			this.Paint += new PaintEventHandler(ViewerWindow_Paint);
 			Name = "3D Molecule Viewer";
 
-			// A second handler for the same event. The earlier one refreshes the energy and this
-			// one moves the atoms. The call order between them is the order they were added.
-			_viewer.NewmanBondRotateEvent += new NewmanBondRotateEventHandler(ViewerWindow_NewmanBondRotateEvent);
+			// A second handler for the same event. The earlier one moves the atoms and this one
+			// refreshes the energy of the moved atoms. The call order between them is the order
+			// they were added.
+			_viewer.NewmanBondRotateEvent += new NewmanBondRotateEventHandler(_viewer_NewmanBondRotateEvent);
 			_viewer.NewmanBondSelectedEvent += new NewmanBondSelectedHandler(_viewer_NewmanBondSelectedEvent);
 
 			rotateTimer = new Timer();

@@ -190,7 +190,9 @@ namespace Viewer
             _previousMotion = 0.0f;
 
 
-            this.SetStyle(ControlStyles.UserPaint, true); 
+            // Opaque: the renderer paints the whole area, its background included, so the control
+            // paints no background of its own over the scene.
+            this.SetStyle(ControlStyles.UserPaint | ControlStyles.Opaque, true);
             this.MouseDown += new MouseEventHandler(Viewer_MouseDown);
             this.MouseUp += new MouseEventHandler(Viewer_MouseUp);
 

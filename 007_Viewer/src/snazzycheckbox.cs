@@ -26,6 +26,8 @@ namespace Viewer
 			// The control takes the on image's size; both images are centred by imageOn's width.
 			Size = imageOn.Size;
 			BackColor = Color.Beige;
+			// OnMouseDown toggles the box, so a click must not toggle it back.
+			AutoCheck = false;
 		}
 
 		protected override void OnPaint(PaintEventArgs pevent)
