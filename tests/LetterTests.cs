@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
+using System.Windows.Forms;
 using InputSystem2D;
 using Xunit;
 
@@ -55,6 +56,18 @@ public class LetterTests
             Assert.Equal(new[] { "O" }, Symbols(slate.Mixture));
             Assert.Single(slate.Mixture.Molecules);
             Assert.Equal(4, Slate.Count<AtomNode>(slate.Mixture.Molecules[0]));
+
+            // An H of three strokes after the O joins it: OH.
+            slate.Draw(new Point(384, 250), new Point(384, 278));
+            slate.Draw(new Point(398, 250), new Point(398, 278));
+            slate.Draw(new Point(384, 264), new Point(398, 264));
+            Assert.Single(slate.Mixture.Molecules);
+            List<string> formula = new List<string>();
+            foreach (MoleculeNode n in slate.Mixture.Molecules[0].NodeList)
+                if (n is MultiNode)
+                    foreach (Constituent c in ((MultiNode)n).Constituents)
+                        formula.Add(c.Element.Symbol);
+            Assert.Equal(new[] { "O", "H" }, formula);
         }
     }
 
@@ -68,6 +81,14 @@ public class LetterTests
             Assert.Equal(new[] { "C" }, Symbols(slate.Mixture));
             slate.Draw(new Point(372, 254), new Point(372, 282));
             Assert.Equal(new[] { "Cl" }, Symbols(slate.Mixture));
+
+            // A C taller than it is wide, as a hand writes it, at another chain's end.
+            slate.Draw(new Point(200, 500), new Point(250, 470), new Point(300, 500), new Point(350, 470));
+            Point[] narrow = Arc(new Point(360, 468), 18, -50, -310);
+            for (int i = 0; i < narrow.Length; i++)
+                narrow[i].X = 360 + (narrow[i].X - 360) * 2 / 3;
+            slate.Draw(narrow);
+            Assert.Equal(new[] { "Cl", "C" }, Symbols(slate.Mixture));
         }
     }
 
@@ -102,6 +123,28 @@ public class LetterTests
             Assert.NotEmpty(options);
             foreach (MenuOption option in options)
                 Assert.True(option.Panel.Visible);
+
+            // A + written by a lone N and circled charges it, and the charge is drawn on it.
+            slate.Draw(Shape(new Point(500, 500), 0, 30, 0, 0, 20, 30, 20, 0));
+            slate.Draw(new Point(528, 494), new Point(540, 494));
+            slate.Draw(new Point(534, 488), new Point(534, 500));
+            slate.Circle(new Point(534, 494), 12);
+            AtomNode nitrogen = (AtomNode)slate.Mixture.Molecules[1].NodeList[0];
+            Assert.True(nitrogen.Charge.Value > 0);
+            Panel panel = slate.Input.getInkPanel();
+            int yellow = 0;
+            using (Bitmap shot = new Bitmap(panel.Width, panel.Height))
+            {
+                panel.DrawToBitmap(shot, new Rectangle(Point.Empty, panel.Size));
+                for (int x = 500; x < 560; x++)
+                    for (int y = 470; y < 530; y++)
+                    {
+                        Color c = shot.GetPixel(x, y);
+                        if (c.R > 200 && c.G > 200 && c.B < 80)
+                            yellow++;
+                    }
+            }
+            Assert.True(yellow > 10, yellow + " yellow pixels");
         }
     }
 }

@@ -158,6 +158,35 @@ public class SlateTests
             BondNode bond = BondBetween(mg, new Point(250, 270), new Point(300, 300));
             Assert.Equal(LinkType.DOUBLE, bond.Link);
             Assert.Equal(3, Slate.Count<BondNode>(mg));
+
+            // The first bond of a molecule drawn in two strokes, stroked one way, then the other.
+            slate.Draw(new Point(500, 300), new Point(560, 300));
+            slate.Draw(new Point(560, 300), new Point(610, 270));
+            MoleculeGraph2D two = slate.Mixture.Molecules[1];
+            Assert.Equal(2, Slate.Count<BondNode>(two));
+            BondNode first = BondBetween(two, new Point(500, 300), new Point(560, 300));
+            slate.Draw(new Point(504, 304), new Point(556, 304));
+            Assert.Equal(LinkType.DOUBLE, first.Link);
+            slate.Draw(new Point(556, 296), new Point(504, 296));
+            Assert.Equal(LinkType.TRIPLE, first.Link);
+        }
+    }
+
+    [Fact]
+    public void ShortStrokesAcrossAndBesideABondMakeStereoBonds()
+    {
+        using (Slate slate = new Slate())
+        {
+            MoleculeGraph2D mg = Chain(slate);
+            // A short stroke across the middle of a bond makes it a wedge.
+            slate.Draw(new Point(281, 275), new Point(269, 295));
+            Assert.Equal(LinkType.WEDGE, BondBetween(mg, new Point(250, 270), new Point(300, 300)).Link);
+            // Three short parallel strokes beyond the chain's end make a hatched bond.
+            for (int i = 0; i < 3; i++)
+                slate.Draw(new Point(356 + 6 * i, 262 - 2 * i), new Point(364 + 12 * i, 278 + 2 * i));
+            Assert.Single(slate.Mixture.Molecules);
+            Assert.Equal(4, Slate.Count<BondNode>(slate.Mixture.Molecules[0]));
+            Assert.Equal(1, Slate.Count<DashNode>(slate.Mixture.Molecules[0]));
         }
     }
 

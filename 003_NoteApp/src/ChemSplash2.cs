@@ -26,10 +26,12 @@ namespace NoteApp
             splash.Controls.Add(status);
             splash.Show();
             splash.Refresh();
+            Application.DoEvents();
         }
 
         /// <summary>
-        /// Paints the new status at once: no message loop runs yet.
+        /// Paints the new status at once: no message loop runs yet, so the pending window events
+        /// are handled here.
         /// </summary>
         public static void SetStatus(string text)
         {
@@ -37,6 +39,7 @@ namespace NoteApp
                 return;
             status.Text = text;
             splash.Refresh();
+            Application.DoEvents();
         }
 
         public static void CloseSplash()

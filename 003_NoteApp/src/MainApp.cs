@@ -678,9 +678,9 @@ namespace NoteApp
 
             // Copies from the screen, so anything drawn over the slate is captured too; Refresh
             // first makes the slate paint its current ink.
-            Bitmap snapshot = new Bitmap(slate.Width, slate.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+            Bitmap snapshot = new Bitmap(slate.ClientSize.Width, slate.ClientSize.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
             Graphics g = Graphics.FromImage(snapshot);
-            Rectangle bounds = new Rectangle(0, 0, slate.Width, slate.Height);
+            Rectangle bounds = new Rectangle(0, 0, slate.ClientSize.Width, slate.ClientSize.Height);
             bounds = slate.RectangleToScreen(bounds);
             g.CopyFromScreen(bounds.Location, new System.Drawing.Point(0, 0), bounds.Size);
 

@@ -18,7 +18,8 @@ namespace InputSystem2D
 		public static float InkPixel = 26.46f;
 
 		/// <summary>
-		/// The glyph templates (letters and digits), set when the slate's SymbolGrabber is built.
+		/// The glyph templates (letters and digits) in their recorded shapes, set when the slate's
+		/// menus are built.
 		/// </summary>
 		public static SymbolGrabber Templates;
 
@@ -315,7 +316,7 @@ namespace InputSystem2D
 		/// </summary>
 		private static void TemplateClass(Stroke s, int[] cusps, List<Stroke> neighbours, Recognition r, List<Recognition.Result> alts)
 		{
-			if (Templates == null || (cusps.Length == 2 && Straightness(s) > 0.9))
+			if (Templates == null || (cusps.Length == 2 && Straightness(s) > 0.9 && neighbours.Count == 0))
 				return;
 			neighbours.Sort(delegate (Stroke x, Stroke y) { return Gap(s, x).CompareTo(Gap(s, y)); });
 			List<KeyValuePair<double, Symbol>> ranked = new List<KeyValuePair<double, Symbol>>();

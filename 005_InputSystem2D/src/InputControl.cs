@@ -474,11 +474,11 @@ namespace InputSystem2D
                 if (deleteStrokes(e)) {
                     e.Cancel = true;
                 } else {
-                    // The annotation copy is built from the stroke's points alone, so the colour
-                    // is set here explicitly. That copy survives the deletion of e.Stroke further
-                    // down.
+                    // The annotation copy is built from the stroke's points alone, so the
+                    // annotation colour is set here explicitly. That copy survives the deletion of
+                    // e.Stroke further down.
                     Stroke s = _annotationInk.CreateStroke(e.Stroke.GetPoints());
-                    s.DrawingAttributes.Color = Color.YellowGreen;
+                    s.DrawingAttributes.Color = ANNOTATION_MODE_COLOR;
                     _annotationInk.Strokes.Add(s);
                 }
             }

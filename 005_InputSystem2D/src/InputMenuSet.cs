@@ -29,7 +29,8 @@ namespace InputSystem2D {
             _inkcollector = ic;
             _inputcontrol = input;
             _sg = new SymbolGrabber(ic, input);
-            FeaturePointDetector.Templates = _sg;
+            // The matcher reads templates of its own: the letter menu stretches the glyphs of _sg.
+            FeaturePointDetector.Templates = new SymbolGrabber(ic, input);
 
             _letterSelectionMenu = new LetterSelectionMenu(ic, input, _sg);
             _moleculeSelectionMenu = new MoleculeSelectionMenuNice(ic, input);

@@ -1261,6 +1261,18 @@ namespace InputSystem2D
 				if( nearbyMolecules.Count == 1) 
 				{
 					newugraph = (MoleculeGraph2D)nearbyMolecules[0];
+					// A letter just right of a letter, overlapping it vertically, joins it in one
+					// formula, as a letter of one stroke does in characterRecognition.
+					AtomNode left = newugraph.nearestAtomNode( hnode.CenterPoint );
+					if( ( left is HeteroatomNode || left is MultiNode ) && left.CenterPoint.X < hnode.CenterPoint.X
+						&& MoreMath.Distance( left.CenterPoint, hnode.CenterPoint ) < this.Mixture.AverageLength
+						&& left.Bounds.Bottom > hnode.Bounds.Top && hnode.Bounds.Bottom > left.Bounds.Top ) 
+					{
+						StrokeClassification sc = new StrokeClassification();
+						sc.c = hnode.Symbol[0];
+						SymbolGrabber sg = _inputControl.MenuSet.SymbolGrabber;
+						if( left is MultiNode ? newugraph.addToMultinode( (MultiNode)left, hnode, sc, sg ) : newugraph.makeMultinode( left, hnode, sc, sg ) ) return;
+					}
 					newugraph.addNode( hnode );
 				} 
 				else 

@@ -2591,8 +2591,8 @@ namespace InputSystem2D {
 							}
 						}
 					if (MoreMath.Distance(first,last) > AverageBondLength / 3) {
-						ImplicitCarbonNode end = new ImplicitCarbonNode(unode.Start);
-						ImplicitCarbonNode start = new ImplicitCarbonNode(unode.End);
+						ImplicitCarbonNode end = new ImplicitCarbonNode(unode.End);
+						ImplicitCarbonNode start = new ImplicitCarbonNode(unode.Start);
 						BondNode initialbond = new BondNode(unode.Start,unode.End);
 						initialbond.Start = start;
 						initialbond.End = end;
@@ -3201,6 +3201,7 @@ namespace InputSystem2D {
 				}
 			foreach (MoleculeNode n in _nodeList){
 				n.paintNode(e,inkcollector,globals);
+				if(n is AtomNode) (n as AtomNode).paintCharge(e,inkcollector);
 				if(this._showHybridization) { if(n is AtomNode) (n as AtomNode).paintHybridization(e,inkcollector); }
 				if(this._showBondPolarization) { if(n is BondNode) (n as BondNode).paintPolarization(e,inkcollector); }
 				}
