@@ -147,7 +147,10 @@ public class NoteAppTests
 
             Atom h1 = (Atom)m.MoleculeGraph.Neighbors(c1)[1], h2 = (Atom)m.MoleculeGraph.Neighbors(c2)[1];
             double before = MoreMath.DihedralAngle(h1.Location, c1.Location, c2.Location, h2.Location);
-            viewer.toggleNewmanSelectionMode();
+            // One click on S: its mouse-down toggles it, and the click that follows leaves it so.
+            Control twist = (Control)Field(viewer, "S_check");
+            Mouse(twist, "OnMouseDown", MouseButtons.Left, new Point(1, 1));
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(twist, new object[] { EventArgs.Empty });
             Point middle = new Point((p1.X + p2.X) / 2, (p1.Y + p2.Y) / 2);
             Mouse(viewer, "OnMouseDown", MouseButtons.Left, middle);
             for (int i = 1; i <= 20; i++)
