@@ -79,8 +79,18 @@ public class LetterTests
             Chain(slate);
             slate.Draw(Arc(new Point(352, 268), 11, -45, -315));
             Assert.Equal(new[] { "C" }, Symbols(slate.Mixture));
-            slate.Draw(new Point(372, 254), new Point(372, 282));
-            Assert.Equal(new[] { "Cl" }, Symbols(slate.Mixture));
+            Panel panel = slate.Input.getInkPanel();
+            using (Bitmap shot = new Bitmap(panel.Width, panel.Height))
+            {
+                // Painting counts the electrons: the C gets a charge, the Cl must lose it.
+                panel.DrawToBitmap(shot, new Rectangle(Point.Empty, panel.Size));
+                slate.Draw(new Point(372, 254), new Point(372, 282));
+                Assert.Equal(new[] { "Cl" }, Symbols(slate.Mixture));
+                panel.DrawToBitmap(shot, new Rectangle(Point.Empty, panel.Size));
+            }
+            foreach (MoleculeNode n in slate.Mixture.Molecules[0].NodeList)
+                if (n is LetterNode)
+                    Assert.Equal(0, ((AtomNode)n).Charge.Value);
 
             // A C taller than it is wide, as a hand writes it, at another chain's end.
             slate.Draw(new Point(200, 500), new Point(250, 470), new Point(300, 500), new Point(350, 470));

@@ -674,10 +674,11 @@ namespace NoteApp
         private void inkSnapshotToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Control slate = _inputWindow;
+            Application.DoEvents();
             slate.Refresh();
 
-            // Copies from the screen, so anything drawn over the slate is captured too; Refresh
-            // first makes the slate paint its current ink.
+            // Copies from the screen, so anything drawn over the slate is captured too; DoEvents
+            // first lets the closing menu leave the screen, and Refresh makes the slate paint its current ink.
             Bitmap snapshot = new Bitmap(slate.ClientSize.Width, slate.ClientSize.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
             Graphics g = Graphics.FromImage(snapshot);
             Rectangle bounds = new Rectangle(0, 0, slate.ClientSize.Width, slate.ClientSize.Height);

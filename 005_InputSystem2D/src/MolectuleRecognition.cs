@@ -356,6 +356,7 @@ namespace InputSystem2D
 									HeteroatomNode lonePair = new HeteroatomNode(s, "l");
 									ln.join(lonePair);
 									mgraph.recalculateBounds();
+									mgraph.dirtyElectrons = true;
 
 									Symbol sym = _inputControl.MenuSet.SymbolGrabber.grabSymbol(ln.Symbol);
 									if(sym != null) ln.replaceStrokes(sym.ink.Strokes);
