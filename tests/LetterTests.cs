@@ -157,4 +157,18 @@ public class LetterTests
             Assert.True(yellow > 10, yellow + " yellow pixels");
         }
     }
+
+    [Fact]
+    public void AnFOfThreeStrokesAtTheEndOfABondIsFluorine()
+    {
+        using (Slate slate = new Slate())
+        {
+            // Here the top bar is just over half a symbol height from the middle bar in ink units.
+            slate.Draw(new Point(200, 310), new Point(250, 280), new Point(300, 310), new Point(350, 280));
+            slate.Draw(new Point(366, 262), new Point(366, 298));
+            slate.Draw(new Point(366, 262), new Point(386, 262));
+            slate.Draw(new Point(366, 272), new Point(382, 272));
+            Assert.Equal(new[] { "F" }, Symbols(slate.Mixture));
+        }
+    }
 }

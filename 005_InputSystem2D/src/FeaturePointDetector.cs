@@ -251,7 +251,7 @@ namespace InputSystem2D
 			List<Stroke> result = new List<Stroke>();
 			Rectangle box = s.GetBoundingBox();
 			int reach = Math.Max(Math.Max(box.Width, box.Height), (int)(20 * InkPixel));
-			box.Inflate(reach / 2, reach / 2);
+			box.Inflate(reach, reach);
 			foreach (Stroke other in s.Ink.Strokes)
 				if (other != s && box.IntersectsWith(InflatedBox(other)))
 					result.Add(other);
