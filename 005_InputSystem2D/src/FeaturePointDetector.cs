@@ -199,7 +199,7 @@ namespace InputSystem2D
 			}
 			if (cusps.Length == 2)
 			{
-				bool horizontal = Math.Abs(p[p.Length - 1].Y - p[0].Y) <= Math.Tan(Math.PI / 9) * Math.Abs(p[p.Length - 1].X - p[0].X);
+				bool horizontal = Horizontal(p[0], p[p.Length - 1]);
 				alts.Add(new Recognition.Result(horizontal ? '-' : '1'));
 				alts.Add(new Recognition.Result(horizontal ? '1' : '-'));
 				return;
