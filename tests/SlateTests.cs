@@ -145,6 +145,12 @@ public class SlateTests
             MoleculeGraph2D mg = Chain(slate);
             Assert.Equal(3, Slate.Count<BondNode>(mg));
             Assert.Equal(4, Slate.Count<AtomNode>(mg));
+
+            // A chain with 120 degree angles whose corners each fall between two mouse reports.
+            slate.Draw(new Point(200, 500), new Point(251, 470), new Point(253, 470), new Point(303, 500), new Point(305, 500), new Point(356, 470));
+            Assert.Equal(2, slate.Mixture.Molecules.Count);
+            Assert.Equal(3, Slate.Count<BondNode>(slate.Mixture.Molecules[1]));
+            Assert.Equal(4, Slate.Count<AtomNode>(slate.Mixture.Molecules[1]));
         }
     }
 

@@ -31,6 +31,16 @@ namespace InputSystem2D
 		private const double CUSP_TURN = Math.PI / 3.2;
 
 		/// <summary>
+		/// Pixels of path on each side of a point, and how far that path may stray from its chord,
+		/// for the corner between two straight strokes: a chain's 60 degree turn is a cusp when its
+		/// straight arms turn by more than CUSP_ARM_TURN, where the pixel staircase or a corner
+		/// passed between two points hides it from the turn over CUSP_SPAN_PIXELS.
+		/// </summary>
+		private const double CUSP_ARM_PIXELS = 16;
+		private const double CUSP_ARM_STRAY_PIXELS = 1.5;
+		private const double CUSP_ARM_TURN = Math.PI / 4;
+
+		/// <summary>
 		/// Grouping records by Ink and stroke Id: the strokes a stroke was classified with.
 		/// </summary>
 		private static readonly Dictionary<Ink, Dictionary<int, List<Stroke>>> groups = new Dictionary<Ink, Dictionary<int, List<Stroke>>>();
@@ -94,27 +104,26 @@ namespace InputSystem2D
 		}
 
 		/// <summary>
-		/// Indices into pts of the sharp turns, measured over CUSP_SPAN_PIXELS, with 0 and the last
-		/// index; one per run of sharp points.
+		/// Indices into pts of the sharp turns, measured over CUSP_SPAN_PIXELS or between straight
+		/// arms, with 0 and the last index; one per run of sharp points.
 		/// </summary>
 		private static List<int> CuspIndices(Point[] pts)
 		{
 			double span = CUSP_SPAN_PIXELS * InkPixel;
 			int last = pts.Length - 1;
 			double[] turns = new double[pts.Length];
+			bool[] sharp = new bool[pts.Length];
 			for (int i = 1; i < last; i++)
 			{
-				int j = i, k = i;
-				while (j > 0 && V2D.Dist(pts[j], pts[i]) < span) j--;
-				while (k < last && V2D.Dist(pts[k], pts[i]) < span) k++;
-				turns[i] = V2D.Angle(V2D.Sub(pts[i], pts[j]), V2D.Sub(pts[k], pts[i]));
+				turns[i] = V2D.Angle(V2D.Sub(pts[i], pts[Along(pts, i, span, -1)]), V2D.Sub(pts[Along(pts, i, span, 1)], pts[i]));
+				sharp[i] = Math.Abs(turns[i]) > CUSP_TURN || Math.Abs(ArmTurn(pts, i)) > CUSP_ARM_TURN;
 			}
 			List<int> result = new List<int>();
 			result.Add(0);
 			ArrayList run = new ArrayList();
 			for (int i = 1; i <= last; i++)
 			{
-				if (i < last && Math.Abs(turns[i]) > CUSP_TURN)
+				if (i < last && sharp[i])
 				{
 					run.Add(i);
 					continue;
@@ -126,6 +135,47 @@ namespace InputSystem2D
 			if (last > 0)
 				result.Add(last);
 			return result;
+		}
+
+		/// <summary>
+		/// The first index from i in the direction step that lies span or more from pts[i], or the
+		/// end of pts.
+		/// </summary>
+		private static int Along(Point[] pts, int i, double span, int step)
+		{
+			int j = i;
+			while (j + step >= 0 && j + step < pts.Length && V2D.Dist(pts[j], pts[i]) < span)
+				j += step;
+			return j;
+		}
+
+		/// <summary>
+		/// The turn between the chords of the CUSP_ARM_PIXELS of path on each side of pts[i]; 0
+		/// where either side is shorter or strays more than CUSP_ARM_STRAY_PIXELS from its chord.
+		/// </summary>
+		private static double ArmTurn(Point[] pts, int i)
+		{
+			double arm = CUSP_ARM_PIXELS * InkPixel, stray = CUSP_ARM_STRAY_PIXELS * InkPixel;
+			int j = Along(pts, i, arm, -1), k = Along(pts, i, arm, 1);
+			if (V2D.Dist(pts[j], pts[i]) < arm || V2D.Dist(pts[k], pts[i]) < arm
+				|| Stray(pts, j, i) > stray || Stray(pts, i, k) > stray)
+				return 0;
+			return V2D.Angle(V2D.Sub(pts[i], pts[j]), V2D.Sub(pts[k], pts[i]));
+		}
+
+		/// <summary>
+		/// The farthest that a point of pts between a and b lies from the chord from pts[a] to pts[b].
+		/// </summary>
+		private static double Stray(Point[] pts, int a, int b)
+		{
+			Point chord = V2D.Sub(pts[b], pts[a]);
+			double length = V2D.Dist(pts[a], pts[b]), far = 0;
+			for (int m = a + 1; m < b; m++)
+			{
+				Point p = V2D.Sub(pts[m], pts[a]);
+				far = Math.Max(far, Math.Abs((double)chord.X * p.Y - (double)chord.Y * p.X) / length);
+			}
+			return far;
 		}
 
 		/// <summary>
