@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using Microsoft.Ink;
+using Basics;
 
 namespace InputSystem2D
 {
@@ -168,13 +169,9 @@ namespace InputSystem2D
 		/// </summary>
 		private static double Stray(Point[] pts, int a, int b)
 		{
-			Point chord = V2D.Sub(pts[b], pts[a]);
-			double length = V2D.Dist(pts[a], pts[b]), far = 0;
+			double far = 0;
 			for (int m = a + 1; m < b; m++)
-			{
-				Point p = V2D.Sub(pts[m], pts[a]);
-				far = Math.Max(far, Math.Abs((double)chord.X * p.Y - (double)chord.Y * p.X) / length);
-			}
+				far = Math.Max(far, MoreMath.DistancePointFromLine(pts[a], pts[b], pts[m]));
 			return far;
 		}
 
