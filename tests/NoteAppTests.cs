@@ -62,39 +62,55 @@ public class NoteAppTests
     [Fact]
     public void ChemFileFormatsRoundTrip()
     {
-        Molecule m = Ethane();
-        MemoryStream cp3d = new MemoryStream();
-        ChemFileIO.WriteChemPad3D(m, cp3d);
-        Molecule back = ChemFileIO.ReadChemPad3D(new MemoryStream(cp3d.ToArray()));
-        Assert.Equal(m.Atoms.Count, back.Atoms.Count);
-        Assert.Equal(m.Bonds.Count, back.Bonds.Count);
-        for (int i = 0; i < m.Atoms.Count; i++)
+        // A culture whose decimal separator is the files' field separator changes nothing.
+        System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+        try
         {
-            Assert.Equal(((Atom)m.Atoms[i]).Symbol, ((Atom)back.Atoms[i]).Symbol);
-            Assert.True(MoreMath.Distance(((Atom)m.Atoms[i]).Location, ((Atom)back.Atoms[i]).Location) < 1e-4);
+            Molecule m = Ethane();
+            MemoryStream cp3d = new MemoryStream();
+            ChemFileIO.WriteChemPad3D(m, cp3d);
+            Molecule back = ChemFileIO.ReadChemPad3D(new MemoryStream(cp3d.ToArray()));
+            Assert.Equal(m.Atoms.Count, back.Atoms.Count);
+            Assert.Equal(m.Bonds.Count, back.Bonds.Count);
+            for (int i = 0; i < m.Atoms.Count; i++)
+            {
+                Assert.Equal(((Atom)m.Atoms[i]).Symbol, ((Atom)back.Atoms[i]).Symbol);
+                Assert.True(MoreMath.Distance(((Atom)m.Atoms[i]).Location, ((Atom)back.Atoms[i]).Location) < 1e-4);
+            }
+
+            MoleculeSpecification spec = new MoleculeSpecification();
+            AtomSpecification c = IM3EngineTests.AddAtom(spec, 6, 0, 0), o = IM3EngineTests.AddAtom(spec, 8, 40, 0);
+            IM3EngineTests.AddBond(spec, c, o, 1, BondSpecification.BondType.WEDGE);
+            spec.AddImplicitHydrogens();
+            MemoryStream cpms = new MemoryStream();
+            ChemFileIO.WriteChemPadMSpec(spec, cpms);
+            MoleculeSpecification specBack = ChemFileIO.ReadChemPadMSpec(new MemoryStream(cpms.ToArray()));
+            Assert.Equal(spec.Atoms.Count, specBack.Atoms.Count);
+            Assert.Equal(spec.Bonds.Count, specBack.Bonds.Count);
+            Assert.Equal(BondSpecification.BondType.WEDGE, ((BondSpecification)specBack.Bonds[0]).Type);
+            Assert.Equal(new PointF(40, 0), ((AtomSpecification)specBack.Atoms[1]).Location2D);
+
+            string cml = "<molecule><atomArray>" +
+                "<atom id=\"a1\" elementType=\"O\" x3=\"0\" y3=\"0\" z3=\"0\"/>" +
+                "<atom id=\"a2\" elementType=\"H\" x3=\"0.96\" y3=\"0\" z3=\"0\"/>" +
+                "<atom id=\"a3\" elementType=\"H\" x3=\"-0.24\" y3=\"0.93\" z3=\"0\"/>" +
+                "</atomArray><bondArray><bond atomRefs2=\"a1 a2\" order=\"1\"/><bond atomRefs2=\"a1 a3\" order=\"1\"/></bondArray></molecule>";
+            Molecule water = ChemFileIO.ReadCML(new MemoryStream(Encoding.UTF8.GetBytes(cml)));
+            Assert.Equal(3, water.Atoms.Count);
+            Assert.Equal(2, water.Bonds.Count);
+            Assert.Equal(8, ((Atom)water.Atoms[0]).AtomicNumber);
+
+            // A file cut off before its Bonds section is refused, not read forever.
+            var cut = System.Threading.Tasks.Task.Run(() => Record.Exception(() =>
+                ChemFileIO.ReadChemPad3D(new MemoryStream(Encoding.UTF8.GetBytes("ChemPad 3D File: 3.0\n\nAtoms:\n\n")))));
+            Assert.True(cut.Wait(5000));
+            Assert.IsType<IOException>(cut.Result);
         }
-
-        MoleculeSpecification spec = new MoleculeSpecification();
-        AtomSpecification c = IM3EngineTests.AddAtom(spec, 6, 0, 0), o = IM3EngineTests.AddAtom(spec, 8, 40, 0);
-        IM3EngineTests.AddBond(spec, c, o, 1, BondSpecification.BondType.WEDGE);
-        spec.AddImplicitHydrogens();
-        MemoryStream cpms = new MemoryStream();
-        ChemFileIO.WriteChemPadMSpec(spec, cpms);
-        MoleculeSpecification specBack = ChemFileIO.ReadChemPadMSpec(new MemoryStream(cpms.ToArray()));
-        Assert.Equal(spec.Atoms.Count, specBack.Atoms.Count);
-        Assert.Equal(spec.Bonds.Count, specBack.Bonds.Count);
-        Assert.Equal(BondSpecification.BondType.WEDGE, ((BondSpecification)specBack.Bonds[0]).Type);
-        Assert.Equal(new PointF(40, 0), ((AtomSpecification)specBack.Atoms[1]).Location2D);
-
-        string cml = "<molecule><atomArray>" +
-            "<atom id=\"a1\" elementType=\"O\" x3=\"0\" y3=\"0\" z3=\"0\"/>" +
-            "<atom id=\"a2\" elementType=\"H\" x3=\"0.96\" y3=\"0\" z3=\"0\"/>" +
-            "<atom id=\"a3\" elementType=\"H\" x3=\"-0.24\" y3=\"0.93\" z3=\"0\"/>" +
-            "</atomArray><bondArray><bond atomRefs2=\"a1 a2\" order=\"1\"/><bond atomRefs2=\"a1 a3\" order=\"1\"/></bondArray></molecule>";
-        Molecule water = ChemFileIO.ReadCML(new MemoryStream(Encoding.UTF8.GetBytes(cml)));
-        Assert.Equal(3, water.Atoms.Count);
-        Assert.Equal(2, water.Bonds.Count);
-        Assert.Equal(8, ((Atom)water.Atoms[0]).AtomicNumber);
+        finally
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        }
     }
 
     static object Field(object o, string name)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml;
 using IM3Engine;
 
@@ -33,14 +34,14 @@ namespace NoteApp
             StreamWriter sWriter = new StreamWriter(outputStream);
 
             sWriter.WriteLine("" + m.Atoms.Count);
-            sWriter.WriteLine("{0}\tEnergy: {1,15:0.0000000}", "ChemPad", ForceField.Instance.CalculateEnergy(m));
+            sWriter.WriteLine(String.Format(CultureInfo.InvariantCulture, "{0}\tEnergy: {1,15:0.0000000}", "ChemPad", ForceField.Instance.CalculateEnergy(m)));
 
             String format = "{0,3}{1,15:0.00000}{2,15:0.00000}{3,15:0.00000}";
 
             foreach(Atom a in m.Atoms)
             {
                 Object[] pieces = new object[] { AtomUtils.AtomicNumberToName(a.AtomicNumber), a.Location.X, a.Location.Y, a.Location.Z };
-                sWriter.WriteLine(format, pieces);
+                sWriter.WriteLine(String.Format(CultureInfo.InvariantCulture, format, pieces));
             }
 
             // The writer is flushed but not disposed, so the caller's stream stays open.
@@ -76,7 +77,7 @@ namespace NoteApp
             {
                 String format = "{0,5},{1,5},{2,15:0.00000},{3,15:0.00000},{4,15:0.00000}";
                 Object[] pieces = new object[] {a.PermID-startID, a.Symbol, a.Location.X, a.Location.Y, a.Location.Z };
-                sWriter.WriteLine(format, pieces);
+                sWriter.WriteLine(String.Format(CultureInfo.InvariantCulture, format, pieces));
             }
 
             sWriter.WriteLine("");
@@ -130,8 +131,7 @@ namespace NoteApp
         }
 
         /// <summary>
-        /// The loops compare each line with null only by inequality. If the stream ends before a
-        /// section header or a blank line, ReadLine keeps returning null and the loop never ends.
+        /// A stream that ends before a section header is rejected as not a ChemPad 3D file.
         /// </summary>
         protected static Molecule ReadChemPad3D3p0(ref StreamReader sReader)
         {
@@ -143,6 +143,10 @@ namespace NoteApp
             do
             {
                 line = sReader.ReadLine();
+                if (line == null)
+                {
+                    throw new IOException("Not a ChemPad 3D File");
+                }
             } while (line != "Atoms:");
 
             // read till blank  
@@ -157,9 +161,9 @@ namespace NoteApp
                 double locx, locy, locz;
                 ID = int.Parse(tokens[0]);
                 sym = AtomSymbolUtils.ParseSymbol(tokens[1]);
-                locx = double.Parse(tokens[2]);
-                locy = double.Parse(tokens[3]);
-                locz = double.Parse(tokens[4]);
+                locx = double.Parse(tokens[2], CultureInfo.InvariantCulture);
+                locy = double.Parse(tokens[3], CultureInfo.InvariantCulture);
+                locz = double.Parse(tokens[4], CultureInfo.InvariantCulture);
                 Atom a = new Atom();
                 a.Symbol = sym;
                 a.Location = new Wvec(locx, locy, locz);
@@ -175,6 +179,10 @@ namespace NoteApp
             do
             {
                 line = sReader.ReadLine();
+                if (line == null)
+                {
+                    throw new IOException("Not a ChemPad 3D File");
+                }
             } while (line != "Bonds:");
 
             // read till blank  
@@ -217,6 +225,10 @@ namespace NoteApp
             do
             {
                 line = sReader.ReadLine();
+                if (line == null)
+                {
+                    throw new IOException("Not a ChemPad Molecule Specification File");
+                }
             } while (line != "Atoms:");
 
             // read till blank
@@ -230,8 +242,8 @@ namespace NoteApp
                 float x,y;
                 ID = int.Parse(tokens[0]);
                 atnum = int.Parse(tokens[1]);
-                x = float.Parse(tokens[2]);
-                y = float.Parse(tokens[3]);
+                x = float.Parse(tokens[2], CultureInfo.InvariantCulture);
+                y = float.Parse(tokens[3], CultureInfo.InvariantCulture);
                 AtomSpecification aSpec = new AtomSpecification( atnum, new System.Drawing.PointF(x,y));
                 spec.Atoms.Add(aSpec);
                 ID2Atom[ID] = aSpec;
@@ -242,6 +254,10 @@ namespace NoteApp
             do
             {
                 line = sReader.ReadLine();
+                if (line == null)
+                {
+                    throw new IOException("Not a ChemPad Molecule Specification File");
+                }
             } while (line != "Bonds:");
 
             // read till blank
@@ -285,7 +301,7 @@ namespace NoteApp
             {
                 String format = "{0,5},{1,5},{2,15:0.00000},{3,15:0.00000}";
                 Object[] pieces = new object[] { count, a.AtomicNumber(), a.Location2D.X, a.Location2D.Y };
-                sWriter.WriteLine(format, pieces);
+                sWriter.WriteLine(String.Format(CultureInfo.InvariantCulture, format, pieces));
 
                 Atom2ID[a] = count;
                 count++;
@@ -335,9 +351,9 @@ namespace NoteApp
                 foreach (XmlElement atom in xDoc.SelectNodes("x:molecule/x:atomArray/x:atom", nsMgr))
                 {
                     String id = atom.GetAttribute("id");
-                    float x = float.Parse(atom.GetAttribute("x3"));
-                    float y = float.Parse(atom.GetAttribute("y3"));
-                    float z = float.Parse(atom.GetAttribute("z3"));
+                    float x = float.Parse(atom.GetAttribute("x3"), CultureInfo.InvariantCulture);
+                    float y = float.Parse(atom.GetAttribute("y3"), CultureInfo.InvariantCulture);
+                    float z = float.Parse(atom.GetAttribute("z3"), CultureInfo.InvariantCulture);
                     String element = atom.GetAttribute("elementType");
                     AtomSpecW3D a = new AtomSpecW3D(element, x, y, z);
                     spec.Atoms.Add(a);

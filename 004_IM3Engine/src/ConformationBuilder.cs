@@ -707,7 +707,7 @@ namespace IM3Engine
             //15 Width Z
             foreach (MMCore.Atom a in m.Atoms)
             {
-                s.WriteLine("{0,5},{1,5},{2,15:0.00000},{3,15:0.00000},{4,15:0.00000}", a.PermID - smallestIndex, a.Symbol, a.Location.X, a.Location.Y, a.Location.Z);
+                s.WriteLine(String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0,5},{1,5},{2,15:0.00000},{3,15:0.00000},{4,15:0.00000}", a.PermID - smallestIndex, a.Symbol, a.Location.X, a.Location.Y, a.Location.Z));
             }
 
             s.WriteLine("");
