@@ -245,11 +245,11 @@ namespace IM3Engine
                     property.Add(AtomicPropertyElement.pp8Ring);
                     rings.AddRange(candidate);
                 }
-                // A 9-membered ring through this bond is tagged ppAromatic instead of a size tag.
+                // A 9-membered ring through this bond gets its size tag.
                 candidate = this.RingsOfSize(9, n);
                 if (candidate.Count > 0)
                 {
-                    property.Add(AtomicPropertyElement.ppAromatic);
+                    property.Add(AtomicPropertyElement.pp9Ring);
                     rings.AddRange(candidate);
                 }
                 if (property.Count > 0)

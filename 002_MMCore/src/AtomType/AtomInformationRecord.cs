@@ -21,7 +21,7 @@ namespace MMCore.AtomType {
 	}
 
 	public enum AtomicPropertyElement {
-		UNKNOWN, pp3Ring, pp4Ring, pp5Ring, pp6Ring, pp7Ring, pp8Ring, ppAromatic, ppRing, ppNonring,
+		UNKNOWN, pp3Ring, pp4Ring, pp5Ring, pp6Ring, pp7Ring, pp8Ring, pp9Ring, ppAromatic, ppRing, ppNonring,
 		ppOutsideDoubleBond, ppAlternatingABAB, ppConjugatedSystem, ppSaturatedRing, ppUnsaturatedRing,
 		ppB1, ppB2, ppB3, ppB4, ppB5, ppB6
 	}
