@@ -138,8 +138,8 @@ namespace IM3Engine
         }
 
         /// <summary>
-        /// No specification is mapped for this constructor, so SpecMapping would fail on
-        /// specToFinished[mStart] if it ran.
+        /// No specification is mapped for this constructor, so SpecMapping yields an empty
+        /// mapping for it.
         /// </summary>
         public ConformationBuilder(MMCore.Molecule startMol)
         {
@@ -156,9 +156,13 @@ namespace IM3Engine
         /// </summary>
         protected Dictionary<AtomSpecification, IM3Atom> SpecMapping(MMCore.Molecule retMol)
         {
-            // This relies on mStart having been registered by the Spec setter or the specification
-            // constructor.
-            Dictionary<AtomSpecification, IM3Atom> oldMolSpec = specToFinished[mStart];
+            // mStart is registered by the Spec setter or the specification constructor; without it
+            // there is nothing to map.
+            Dictionary<AtomSpecification, IM3Atom> oldMolSpec;
+            if (!specToFinished.TryGetValue(mStart, out oldMolSpec))
+            {
+                return new Dictionary<AtomSpecification, IM3Atom>();
+            }
             Hashtable oldOrNewAtomTable = newAtomTable;
 
             Dictionary<AtomSpecification, IM3Atom> newSpec = new Dictionary<AtomSpecification, IM3Atom>();
