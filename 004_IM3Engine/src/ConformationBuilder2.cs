@@ -303,9 +303,8 @@ namespace IM3Engine
 																		0.01 * MoreMath.GenerateNormalRandom(),
 																		0.01 * MoreMath.GenerateNormalRandom());
 							ConformationSearchNode	csn	=	new ConformationSearchNode(this, originalAtom);
-							// The energy checked is this node's conformation, not that of the
-							// child csn just built.
-							if (Double.IsNaN(originalAtom.Location.X) || Double.IsNaN(IMForceField.Instance.CalculateEnergy(builtConformation)))
+							// The energy checked is that of the child csn just built.
+							if (Double.IsNaN(originalAtom.Location.X) || Double.IsNaN(IMForceField.Instance.CalculateEnergy(csn.BuiltConformation)))
 								throw new ConformationFindingException("Cannot determine structure of molecule as drawn");
 							outputList.AddRange(csn.BuildConformations());
 						}
