@@ -759,7 +759,7 @@ namespace IM3Engine
 							{
 								if (SpecialCaseSynHydrogen(ref b1a, ref b2a, b, ref b1, ref b2, ref m)) 
 									opposite_turns = true;
-								if (b1a.BondType == b2a.BondType && b1a.BondType != BondSpecification.BondType.NORMAL)
+								else if (b1a.BondType == b2a.BondType && b1a.BondType != BondSpecification.BondType.NORMAL)
 									different_types = true;
 								else
 									continue;
