@@ -78,6 +78,8 @@ namespace IM3Engine
                     List<List<AtomSpecification>> paths = new List<List<AtomSpecification>>();
                     foreach (AtomSpecification start in this.Atoms)
                     {
+                        if (stoppers.Contains(start))
+                            continue;
                         List<AtomSpecification> path = new List<AtomSpecification>();
                         path.Add(start);
                         paths.Add(LongestChain(path, stoppers));
@@ -93,9 +95,10 @@ namespace IM3Engine
 
                     foreach (AtomSpecification pathAtom in largestPath)
                     {
-                        // Every atom on the winning path gets that path's length, e.g. a 5-atom
-                        // chain stores 5 for each of its atoms.
-                        longestChainTable[pathAtom] = largestPath.Count;
+                        // Every not yet assigned atom on the winning path gets that path's length,
+                        // e.g. a 5-atom chain stores 5 for each of its atoms.
+                        if (!longestChainTable.ContainsKey(pathAtom))
+                            longestChainTable[pathAtom] = largestPath.Count;
                     }
                 }
             }
