@@ -43,9 +43,11 @@ namespace IM3Engine
                         detector[i] = detector[i - 1] + MMCore.ForceField.Instance.CalculateEnergy(particles[i]);
                 }
 
-                double max = detector[particleCount - 1];
-                // Turns each particle's energy e into max - e, where max is the summed energy of
-                // all particles. With energies 2 and 3, max is 5 and the weights become 3 and 2,
+                double max = detector[0];
+                for (int i = 1; i < particleCount; i++)
+                    max = Math.Max(max, detector[i] - detector[i - 1]);
+                // Turns each particle's energy e into max - e, where max is the highest single
+                // particle energy. With energies 2 and 3, max is 3 and the weights become 1 and 0,
                 // so lower energy gets more weight. Walking backwards keeps detector[i - 1] a
                 // running sum when it is read.
                 for (int i = particleCount - 1; i >= 0; i--)
