@@ -386,7 +386,7 @@ namespace InputSystem2D
                     else
                     {
                         _startPoint = s.GetPoint(0);
-                        _endpoint = s.GetPoint(ss.GetPoints().Length - 1);
+                        _endpoint = s.GetPoint(s.GetPoints().Length - 1);
                     }
 
                     Point[] otherpointLine = { StartPoint, EndPoint };
@@ -411,7 +411,7 @@ namespace InputSystem2D
                         else
                         {
                             _startPoint = s.GetPoint(0);
-                            _endpoint = s.GetPoint(ss.GetPoints().Length - 1);
+                            _endpoint = s.GetPoint(s.GetPoints().Length - 1);
                         }
                     }
                 }
@@ -444,7 +444,7 @@ namespace InputSystem2D
                     else
                     {
                         _startPoint = s.GetPoint(0);
-                        _endpoint = s.GetPoint(ss.GetPoints().Length - 1);
+                        _endpoint = s.GetPoint(s.GetPoints().Length - 1);
                     }
                 }
             }
@@ -477,7 +477,7 @@ namespace InputSystem2D
                     else
                     {
                         _startPoint = s.GetPoint(0);
-                        _endpoint = s.GetPoint(ss.GetPoints().Length - 1);
+                        _endpoint = s.GetPoint(s.GetPoints().Length - 1);
                     }
                 }
             }
