@@ -60,6 +60,7 @@ namespace InputSystem2D
 			{
 				Point[] intersectPts = ConvexHull(e.Stroke.GetPoints());
 				Strokes stksToDel = ink.HitTest(intersectPts, 1);
+				if (stksToDel.Contains(e.Stroke)) stksToDel.Remove(e.Stroke);
 				//Eraser code
 				if (stksToDel.Count > 0)
 				{
@@ -84,7 +85,8 @@ namespace InputSystem2D
 					if (ldel.Count > 0 && !
 						(ldel.Count == 1 && ldel[0].Id == e.Stroke.Id))
 					{
-						Recognition r = classifyStroke(ldel[0]);
+						Stroke target = (ldel[0].Id == e.Stroke.Id) ? ldel[1] : ldel[0];
+						DoDeleteGesture(ink.CreateStrokes(new int[] { target.Id }));
 						break;	
 					}
 				}

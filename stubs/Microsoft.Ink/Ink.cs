@@ -55,6 +55,13 @@ namespace Microsoft.Ink
             return new Strokes(this);
         }
 
+        public Strokes CreateStrokes(int[] ids)
+        {
+            Strokes result = new Strokes(this);
+            result.members.AddRange(strokes.FindAll(s => Array.IndexOf(ids, s.Id) >= 0));
+            return result;
+        }
+
         public void DeleteStroke(Stroke stroke)
         {
             if (strokes.Remove(stroke))
@@ -176,6 +183,16 @@ namespace Microsoft.Ink
         {
             if (!members.Contains(stroke))
                 members.Add(stroke);
+        }
+
+        public bool Contains(Stroke stroke)
+        {
+            return members.Contains(stroke);
+        }
+
+        public void Remove(Stroke stroke)
+        {
+            members.Remove(stroke);
         }
 
         public Rectangle GetBoundingBox()
