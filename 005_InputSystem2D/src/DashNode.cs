@@ -82,7 +82,7 @@ namespace InputSystem2D
 			_endpoint = _large;
 
 			Start = connect;
-			End = new ImplicitCarbonNode(_endpoint);
+			End = new ImplicitCarbonNode(neighbor);
 
 			Wvec startWvec  = new Wvec(_startPoint.X, _startPoint.Y, 0);
 			Wvec endWvec = new Wvec(_endpoint.X, _endpoint.Y, 0);
