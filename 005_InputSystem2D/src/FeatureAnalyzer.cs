@@ -138,7 +138,7 @@ namespace InputSystem2D
 		{
 			double len = Math.Max(s.bbox.Height, s.bbox.Width);
 			double[] ret = new double[3];
-			if (s.intersects == null || s.intersects.Length == 0)
+			if (s.intersects == null || s.intersects.Length < 2)
 				return ret;
 			ret[0] = ret[1] = ret[2] = s.distances[s.intersects[1]];
 			for (int i = 2; i < s.intersects.Length; ++i)
