@@ -226,6 +226,18 @@ public class SlateTests
             MoleculeGraph2D mg = Chain(slate);
             slate.Circle(new Point(275, 285), 110);
             Assert.Same(mg, slate.Mixture.Selected);
+
+            // A drag from inside the selection moves the molecule, and its carbons keep their
+            // hydrogen counts.
+            int top = mg.Bounds.Top;
+            slate.Draw(new Point(275, 290), new Point(275, 390));
+            Assert.True(mg.Bounds.Top > top);
+            foreach (MoleculeNode node in mg.NodeList)
+            {
+                PropertyInfo hydrogens = node.GetType().GetProperty("ImplicitHydrogens");
+                if (hydrogens != null)
+                    Assert.Equal(4 - ((AtomNode)node).Bonds.Count, ((ImplicitHydrogens)hydrogens.GetValue(node, null)).Count);
+            }
         }
     }
 

@@ -78,10 +78,10 @@ namespace InputSystem2D
         {
             _centerPoint = new Point(_centerPoint.X + offsetx, _centerPoint.Y + offsety);
             _boundingBox = new Rectangle(_centerPoint, new Size(20, 20));
-            // Moving replaces the hydrogens object with a fresh count of 4, whatever bonds are
-            // attached, until the next bondChanged call.
+            // Moving replaces the hydrogens object with a fresh one that keeps the current count.
+            int hydrogenCount = _implicitHydrogens.Count;
             _implicitHydrogens = new ImplicitHydrogens();
-            _implicitHydrogens.Count = 4;
+            _implicitHydrogens.Count = hydrogenCount;
         }
         /// <summary>
         /// Sums bond multiplicities: single 1, double 2, triple 3. A carbon with one double and two
