@@ -517,7 +517,7 @@ namespace InputSystem2D
 
             // Collection may have been stopped by a drag or by arrow placement, so it is restarted
             // after clearing.
-            if (!_inkCollector.CollectingInk)
+            if (!_inkCollector.Enabled)
                 startCollecting();
             redraw();
             // refresh the screen
