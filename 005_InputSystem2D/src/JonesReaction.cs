@@ -66,9 +66,17 @@ namespace InputSystem2D
                                 Wvec NodeV2 = new Wvec(atomconnectedtoOxygen.CenterPoint.X, (double)atomconnectedtoOxygen.CenterPoint.Y, (double)0);
                                 Wvec diff = NodeV1 - NodeV2;
 
-                                // Again only the carbon's first bond is used to find its
-                                // neighbour, which sets the direction of the new C=O / C-O arm.
+                                // The carbon's first bond that does not lead to the oxygen is used
+                                // to find its neighbour, which sets the direction of the new C=O / C-O arm.
                                 bnode = atomconnectedtoOxygen.Bonds[0];
+                                foreach (BondNode b in atomconnectedtoOxygen.Bonds)
+                                {
+                                    if (b.across(atomconnectedtoOxygen) != oxygenNode)
+                                    {
+                                        bnode = b;
+                                        break;
+                                    }
+                                }
                                 AtomNode another = bnode.across(atomconnectedtoOxygen);
 
                                 NodeV1 = new Wvec(atomconnectedtoOxygen.CenterPoint.X, (double)atomconnectedtoOxygen.CenterPoint.Y, (double)0);
