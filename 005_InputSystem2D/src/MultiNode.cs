@@ -392,7 +392,7 @@ namespace InputSystem2D
             {
                 int n = 1;
                 // Each symbol is repeated once per unit of its subscript, then the list is sorted
-                // alphabetically. After sorting, equal symbols are adjacent and are counted by
+                // in Hill order. After sorting, equal symbols are adjacent and are counted by
                 // their last index. C, H3, C gives "C2H3".
                 if (c.Multiplicity != null) n = (c.Multiplicity as NumberNode).Number;
                 charpos = 0;
@@ -403,7 +403,8 @@ namespace InputSystem2D
                 }
 
             }
-            elements.Sort();
+            bool hasCarbon = elements.Contains("C");
+            elements.Sort(delegate(string a, string b) { return hillCompare(a, b, hasCarbon); });
             string formula = "";
             charpos = 0;
             while (charpos < elements.Count)
@@ -422,6 +423,16 @@ namespace InputSystem2D
             //Hill System
 
             return formula;
+        }
+        private static int hillCompare(string a, string b, bool hasCarbon)
+        {
+            if (hasCarbon)
+            {
+                int ra = a == "C" ? 0 : (a == "H" ? 1 : 2);
+                int rb = b == "C" ? 0 : (b == "H" ? 1 : 2);
+                if (ra != rb) return ra.CompareTo(rb);
+            }
+            return a.CompareTo(b);
         }
         public void setInkCenter(Point p)
         {
