@@ -80,18 +80,24 @@ namespace InputSystem2D
 		{
 			_list = list;
 			
-			// Union of all molecule bounds in ink space, grown from the first molecule. Growing
-			// Width by the overhang keeps the right edge correct after X has moved left, because
-			// Width is widened by the distance between the two right edges.
+			// Union of all molecule bounds in ink space, grown from the first molecule. Width and
+			// Height grow by however far X and Y move, so the right and bottom edges stay put, and
+			// then by the distance between the two right or bottom edges.
 			_selectionBounds = _list[0].Bounds;
 			_selectionBounds.Inflate(3,3);
 			for(int i = 1; i < list.Count; i++)
 			{
 				MoleculeGraph2D mg = list[i];
 				if(_selectionBounds.X > mg.Bounds.X)
+				{
+					_selectionBounds.Width += _selectionBounds.X - mg.Bounds.X;
 					_selectionBounds.X = mg.Bounds.X;
+				}
 				if(_selectionBounds.Y > mg.Bounds.Y)
+				{
+					_selectionBounds.Height += _selectionBounds.Y - mg.Bounds.Y;
 					_selectionBounds.Y = mg.Bounds.Y;
+				}
 				int right1 = _selectionBounds.X + _selectionBounds.Width;
 				int right2 = mg.Bounds.X + mg.Bounds.Width;
 				if(right1 < right2)
