@@ -88,9 +88,14 @@ namespace InputSystem2D
 			foreach (Stroke s in numnode.Ink.Strokes)
 			{
 				Stroke stroke = _ink.CreateStroke(s.GetPoints());
+				stroke.Move(dx, dy);
 				stroke.DrawingAttributes.Color = Color.PaleGreen;
 				_ink.Strokes.Add(stroke);
 			}
+
+			Rectangle bounds = _ink.Strokes.GetBoundingBox();
+			_boundingBox = bounds;
+			_centerPoint = new Point(bounds.Left + bounds.Width / 2, bounds.Top + bounds.Height / 2);
 		}
 
 		/// <summary>
@@ -154,11 +159,13 @@ namespace InputSystem2D
 		/// </summary>
 		public void swap(Symbol sym)
 		{
+			int number = Int32.Parse(sym.Sym);
 			Microsoft.Ink.Ink ik = sym.ink.Clone();
 			ik.Strokes.ScaleToRectangle(this.Ink.GetBoundingBox());
 			_ink.DeleteStrokes();
 
 			this._symbol = sym.Sym;
+			_number = number;
 			foreach (Stroke s in ik.Strokes)
 			{
 				Stroke stroke = _ink.CreateStroke(s.GetPoints());
