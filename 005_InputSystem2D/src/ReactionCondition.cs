@@ -325,7 +325,7 @@ namespace InputSystem2D
         }
 
         /// <summary>
-        /// After measuring, the panel gets the same swapped size grown by 10 px on each side and 2
+        /// After measuring, the panel gets the measured size grown by 10 px on each side and 2
         /// px on top and bottom, and drawing restarts at (3, 0) in panel coordinates.
         /// </summary>
         public override void layout()
@@ -333,7 +333,7 @@ namespace InputSystem2D
             base.layout();
 
             Rectangle r = new Rectangle();
-            r.Size = new Size(Bounds.Height, Bounds.Width);
+            r.Size = new Size(Bounds.Width, Bounds.Height);
             r.Location = _panel.Location;
             r.Inflate(10, 2);
 
