@@ -66,7 +66,7 @@ namespace InputSystem2D
             double angle = v1.Angle(xaxis);
             // Angle gives only the size of the angle; the sign of the cross product's Z picks the
             // turning direction, so up and down arrows rotate opposite ways.
-            if (!(v1.Cross(xaxis).Z < 0))
+            if (v1.Cross(xaxis).Z < 0)
                 angle = -angle;
             // Converted to degrees for RotateTransform; for example, a straight right arrow gives
             // 0 and a straight down arrow gives ±90.
