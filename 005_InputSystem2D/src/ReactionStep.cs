@@ -205,6 +205,7 @@ namespace InputSystem2D
                 int arrow_height = 0;
                 Point whole_step_offset = new Point(_location.X, _location.Y);
                 whole_step_offset = ic.PixelToInk(whole_step_offset);
+                int start_x = whole_step_offset.X;
                 foreach (MoleculeGraph2D mol in Reactants)
                 {
                     Point current_mol_location = mol.Bounds.Location;
@@ -227,6 +228,7 @@ namespace InputSystem2D
                 _arrowPt1 = new Point(whole_step_offset.X + 10, whole_step_offset.Y);
                 whole_step_offset.X += _arrowSize;
                 _arrowPt2 = new Point(whole_step_offset.X - 10, whole_step_offset.Y);
+                int reactant_plus_count = _plusLocations.Count;
                 foreach (MoleculeGraph2D mol in Products)
                 {
                     Point current_mol_location = mol.Bounds.Location;
@@ -242,11 +244,11 @@ namespace InputSystem2D
                 }
                 // This removes only the trailing product plus. The reactant pluses were already
                 // trimmed, so they are not affected.
-                if (_plusLocations.Count > 0)
+                if (_plusLocations.Count > reactant_plus_count)
                     _plusLocations.RemoveAt(_plusLocations.Count - 1);
                 // Despite the name, this holds the total width of the row, which is used as the
-                // right edge of the bounds.
-                arrow_height = whole_step_offset.X;
+                // width of the bounds.
+                arrow_height = whole_step_offset.X - start_x;
                 foreach (MoleculeGraph2D mol in Reactants)
                 {
                     // Shifting by half the height difference centres each molecule vertically on
