@@ -117,8 +117,8 @@ namespace InputSystem2D
                             AtomNode across = bn.across(ln);
                             if (across is ImplicitCarbonNode)
                             {
-                                // Here the oxygen itself is counted, with no decrement, so 1 means
-                                // the oxygen is the carbon's only counted neighbour.
+                                // The oxygen is counted and then dropped, as above, so 1 means one
+                                // substituent besides the oxygen.
                                 int hexyl = 0;
                                 ImplicitCarbonNode ic = across as ImplicitCarbonNode;
                                 foreach (BondNode link in ic.Bonds)
@@ -126,9 +126,10 @@ namespace InputSystem2D
                                     if (!(link.across(ic) is HydrogenNode || link.across(ic) is EmptyAtom))
                                         hexyl++;
                                 }
+                                hexyl--; //We want substituents on this carbon. not including the bond to the O
                                 if (hexyl == 0)
                                 {
-                                    _fg = new Alcohol(EnvironmentType.METHYL);
+                                    _fg = new Aldehyde(EnvironmentType.METHYL);
                                 }
                                 else if (hexyl == 1)
                                 {
