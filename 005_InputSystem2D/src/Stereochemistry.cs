@@ -51,10 +51,12 @@ namespace InputSystem2D
             bool completed = false;
             for (int level = 0; !completed; level++)
             {
+                completed = true;
                 foreach (Stereobranch branch in branches)
                 {
                     if (level <= branch.lastShell)
                     {
+                        completed = false;
                         Stereoshell shell = branch.shells[level];
                         int digits = numdigits(shell.weight);
                         int pd = 3 - digits;
@@ -81,9 +83,9 @@ namespace InputSystem2D
             {
                 foreach (Stereobranch sb2 in branches)
                 {
-                    // sb2 also runs over sb itself, so this comparison includes each branch
-                    // against itself.
-                    if (sb.sb.ToString().CompareTo(sb2.sb.ToString()) == 0)
+                    // sb2 also runs over sb itself, so a branch is skipped when paired with
+                    // itself.
+                    if (!object.ReferenceEquals(sb.sb, sb2.sb) && sb.sb.ToString().CompareTo(sb2.sb.ToString()) == 0)
                         return false;
                 }
             }
@@ -98,21 +100,21 @@ namespace InputSystem2D
                 } else
                 {
                     int index = -1;
-                    for (int i = 0; i < branches.Count; i++)
+                    for (int i = 0; i < sorted.Count; i++)
                     {
-                        Stereobranch s2 = branches[i];
+                        Stereobranch s2 = sorted[i];
                         // Stereobranch is compared through object Equals, so branches are matched
                         // by field values rather than by identity.
                         if (!s2.Equals((object)sb))
                         {
                             int retval = s2.sb.ToString().CompareTo(sb.sb.ToString());
-                            if (retval < 0)
+                            if (retval > 0 && index < 0)
                             {
                                 index = i;
                             }
                         }
                     }
-                    if (index > 0)
+                    if (index >= 0)
                         sorted.Insert(index, sb);
                     else
                         sorted.Add(sb);
@@ -130,6 +132,7 @@ namespace InputSystem2D
                 if (b.lastShell < 0)
                 {
                     Stereoshell shellat = default(Stereoshell);
+                    shellat.atoms = new List<AtomNode>();
                     foreach (AtomNode an in b.shells[currShell].atoms)
                     {
                         shellat.atoms.AddRange(nextShell(an));
@@ -159,9 +162,11 @@ namespace InputSystem2D
                     // shell is the one before.
                     if (atom_sum == 0) //The shell is completely empty!
                         b.lastShell = currShell - 1;
+                    branches[x] = b;
                 }
             }
-            exploreBranches(branches, currShell);
+            if (branches.Exists(delegate(Stereobranch br) { return br.lastShell < 0; }))
+                exploreBranches(branches, currShell);
         }
 
         public static Chirality2 getChirality(AtomNode a, MoleculeGraph2D mg)
@@ -171,7 +176,9 @@ namespace InputSystem2D
             int origMark = (int)a.Mark.Value;
             a.Mark.Value = 2900;
             mg = mg.duplicate();
+            AtomNode origAtom = a;
             a = (AtomNode)mg.getNodeByMark(2900);
+            origAtom.Mark.Value = origMark;
 
             // Visited flags on the copy are reset so the search starts clean and the caller's
             // graph is left untouched.
@@ -199,15 +206,15 @@ namespace InputSystem2D
             
             //Explore each branch
             List<Stereobranch> branches = new List<Stereobranch>();
-            // Only three branches are built; with four substituents the fourth is fixed once the
-            // other three are ranked.
-            for (int i = 0; i < 3; i++)
+            // A branch is built for every substituent, so that any two equal ones are caught.
+            for (int i = 0; i < a.Bonds.Count; i++)
             {
                 Stereobranch sb = default(Stereobranch);
                 sb.shells = new List<Stereoshell>();
                 sb.finalRank = -1;
                 sb.lastShell = -1;
                 Stereoshell shell = default(Stereoshell);
+                shell.atoms = new List<AtomNode>();
                 shell.atoms.Add(a.Bonds[i].across(a));
 
                 sb.sb = new StringBuilder();
