@@ -36,9 +36,9 @@ namespace InputSystem2D
             int dx = location.X - origin.X;
             int dy = location.Y - origin.Y;
 
-            // Bounds are not recalculated after the move, so they keep the old location until
-            // something else refreshes them.
+            // Bounds are recalculated after the move so they follow the new location.
             this._ink.Strokes.Move(dx,dy);
+            this.recalculateBounds();
         }
 
         public void addStroke(Point[] p)
