@@ -67,9 +67,8 @@ namespace InputSystem2D
 					Wvec one = new Wvec(stroke.GetPoint(0).X, stroke.GetPoint(0).Y, 0);
 					Wvec two = new Wvec(stroke.GetPoint(stroke.GetPoints().Length-1).X, stroke.GetPoint(stroke.GetPoints().Length-1).Y, 0);
 					Wvec pathVector = two - one;
-					// Normalized()/2 moves only half a unit from the first point, so this is close
-					// to the stroke start rather than its true midpoint.
-					Wvec midpoint = one + pathVector.Normalized()/2;
+					// Half the path vector from the first point gives the stroke's midpoint.
+					Wvec midpoint = one + pathVector/2;
 					// Shortest and longest strokes mark the narrow and wide ends of a hashed
 					// wedge.
 					if (pathVector.Length() < minorslood)
@@ -141,13 +140,25 @@ namespace InputSystem2D
 			_ink.Strokes.Add(this_stroke);
 		}
 
+		private bool _inBondChanged;
+
 		public override void bondChanged()
 		{
-			base.bondChanged ();
-			foreach (BondNode B in Bonds)
+			if (_inBondChanged)
+				return;
+			_inBondChanged = true;
+			try
 			{
-				// A bond change on this atom is passed to every neighbour across its bonds.
-				B.across(this).bondChanged ();
+				base.bondChanged ();
+				foreach (BondNode B in Bonds)
+				{
+					// A bond change on this atom is passed to every neighbour across its bonds.
+					B.across(this).bondChanged ();
+				}
+			}
+			finally
+			{
+				_inBondChanged = false;
 			}
 		}
 
