@@ -61,7 +61,7 @@ namespace Basics
         public override bool Equals(object obj)
         {
             // Equal word lists always give equal hashes, so a hash mismatch rejects early.
-            if (GetHashCode() != obj.GetHashCode() || !(obj is BigInt))
+            if (!(obj is BigInt) || GetHashCode() != obj.GetHashCode())
                 return false;
 
             List<uint> thatList = ((BigInt)obj).underlyingList;
