@@ -78,6 +78,17 @@ public class BasicsTests
         }
     }
 
+    /// <summary>
+    /// The converter's output comes back whole, however much it writes to either stream.
+    /// </summary>
+    [Fact]
+    public void ExecuteCommandCollectsAllOutput()
+    {
+        var run = System.Threading.Tasks.Task.Run(() => CommandLineProcess.ExecuteCommand("sh", "-c 'seq 1 15000 >&2; seq 1 15000'", false));
+        Assert.True(run.Wait(60000));
+        Assert.Equal(30000, run.Result.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Length);
+    }
+
     [Fact]
     public void MendedMoreMathCases()
     {

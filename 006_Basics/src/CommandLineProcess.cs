@@ -165,12 +165,11 @@ namespace Basics
                 }
                 catch (Exception e) // Throws an exception if a modal form already exists.
                 {
-                    // Swaps the dialog handlers for the static exit handler so the process can
-                    // still report its exit.
+                    // Detaches the dialog handlers; nothing waits for the exit here, so no exit
+                    // handler is attached.
                     Console.WriteLine("Could not show dialog:" + e);
                     proc.OutputLine -= new OutputLineEventHandler(dialog.proc_OutputLine);
                     proc.Exited -= new ExitedEventHandler(dialog.proc_Exited); 
-                    proc.Exited += new ExitedEventHandler(proc_Exited);
                     return "";
                 }
             }
@@ -197,6 +196,8 @@ namespace Basics
 				Controls.Add(text);
 				FormBorderStyle = FormBorderStyle.SizableToolWindow;
 				Size = new System.Drawing.Size(350,125);
+				// The handle is created on the thread that shows the dialog, so handlers can pass work to it.
+				CreateHandle();
 			}
 	
 			/// <summary>
@@ -205,6 +206,11 @@ namespace Basics
 			/// </summary>
 			public void proc_OutputLine(object sender, OutputLineEventArgs e)
 			{
+				if (InvokeRequired)
+				{
+					BeginInvoke(new OutputLineEventHandler(proc_OutputLine), new object[] { sender, e });
+					return;
+				}
 				Console.WriteLine("Output:"+e.Text);
 				text.addLine(e.Text);
 			}
@@ -213,7 +219,10 @@ namespace Basics
 			{
 				// The pause keeps the final output on screen briefly before the window closes.
 				System.Threading.Thread.Sleep(1500);
-				Close();
+				if (InvokeRequired)
+					BeginInvoke(new MethodInvoker(Close));
+				else
+					Close();
 			}
 		}
 
@@ -225,7 +234,9 @@ namespace Basics
 			CommandLineProcess procRelevent = (CommandLineProcess) sender;
 			// Reads and writes the field of whichever instance raised the event, so a handler
 			// attached to several processes keeps their outputs apart.
-			procRelevent.staticMethodCompiledString = procRelevent.staticMethodCompiledString + e.Text+"\n";
+			// stdout and stderr are read on two threads, so the append is locked.
+			lock (procRelevent)
+				procRelevent.staticMethodCompiledString = procRelevent.staticMethodCompiledString + e.Text+"\n";
 		}
 
 		/// <summary>
@@ -238,7 +249,7 @@ namespace Basics
 			// m_callingThread is the thread that constructed the process, which is the thread
 			// ExecuteCommand suspends.
 			System.Threading.Thread t = ((CommandLineProcess) sender).m_callingThread;
-			while (t.ThreadState != System.Threading.ThreadState.Suspended)
+			while ((t.ThreadState & System.Threading.ThreadState.Suspended) == 0)
 			{
 				System.Threading.Thread.Sleep(50);
 			}
@@ -267,7 +278,7 @@ namespace Basics
 		protected System.Threading.Thread m_callingThread = null;
         protected System.Text.Encoding m_encOutput = null;
         /// <summary>
-        /// Overwritten on every output line during re-encoding; the initial 1024-byte array is only
+        /// Overwritten on every stdout line during re-encoding; the initial 1024-byte array is only
         /// a placeholder.
         /// </summary>
         protected byte[] m_buffer = new byte[1024];
@@ -763,6 +774,9 @@ namespace Basics
 							// Check each process.
 							foreach (Process p in Process.GetProcesses())
 							{
+								// Processes whose start time cannot be read are skipped.
+								try
+								{
 								// Make sure it started after the current process, the size difference is 
 								// big enough, and that the commandlinecommand is a subset.
 								if (p.StartTime > m_proc.StartTime && 
@@ -778,6 +792,8 @@ namespace Basics
 										if (p.StartTime < theMatch.StartTime)
 											theMatch = p;
 								}
+								}
+								catch {}
 							}
 						}
 						
@@ -929,8 +945,7 @@ namespace Basics
                 {
 					//Turn off echo
 					m_proc.StandardInput.WriteLine (m_cstrEchoOff);
-                    // The reader thread drops everything up to the echo of this exact line, so
-                    // CommandLine must not change while running.
+                    // The reader thread drops everything up to the echo of the echo off line above.
                     m_proc.StandardInput.WriteLine(CommandLine);
 					//Exit after completion so I know when the command has completed
 					m_proc.StandardInput.WriteLine(m_cstrExit);
@@ -990,14 +1005,17 @@ namespace Basics
             //Don't attempt if the thread wasn't started
             if (m_threadRec == null) {return;}
 
-            //if nothing is listening then do nothing
+            //if nothing is listening then the output is still read below, but dropped
             if (OutputLine == null)
             {
-				// With no OutputLine subscriber, buffered output is dropped and nothing is read.
+				// With no OutputLine subscriber, buffered output is dropped and the rest is read and discarded.
 				m_proc.StandardOutput.DiscardBufferedData();  
 				m_proc.StandardError.DiscardBufferedData();                
-                return;
             }
+
+            // stderr is read on its own thread so neither pipe can fill up and block the process.
+            System.Threading.Thread errThread = new System.Threading.Thread(new System.Threading.ThreadStart(ReadProcessError));
+            errThread.Start();
 
             //otherwise, just read line by line.  Continue while there are lines to be read
 
@@ -1010,16 +1028,15 @@ namespace Basics
 				//Get current Process output - first block of Output from cmd.exe includes the string we're using to execute the command. - a problem
                 while ((stemp = m_proc.StandardOutput.ReadLine())!=null)
                 {
-                    // In shell mode, lines up to and including the echoed command are dropped, as
-                    // is the echoed exit.
+                    // In shell mode, lines up to and including the echoed echo off are dropped, as
+                    // is any echoed exit.
                     if (m_bUseComSpec)
                     {
                         if (m_bBlockDosOutput)
                         {
-                            //if is running as cmd then block the first output as this will echo our execute command
-                            if (stemp == CommandLine) { m_bBlockDosOutput = false; }
-                            // If the echo never matches CommandLine exactly, every stdout line is
-                            // dropped.
+                            //if is running as cmd then block the first output up to the echo of our echo off command
+                            if (stemp.EndsWith(m_cstrEchoOff)) { m_bBlockDosOutput = false; }
+                            // Once echo is off, neither the prompt nor the command line is echoed.
                             continue;
                         }
                         else 
@@ -1048,18 +1065,27 @@ namespace Basics
             }
             catch{}
 
+            // stderr is read on its own thread; wait for it to reach end of stream.
+            errThread.Join();
+        }
+
+        /// <summary>
+        /// Reads the process stderr until end of stream.
+        /// </summary>
+        private void ReadProcessError()
+        {
+            string stemp;
             // Check for stderr output.
             try
             {
-                // stderr is read only after stdout reaches end of stream, so stderr lines always
-                // come after stdout lines.
+                // stderr is read alongside stdout, so stderr and stdout lines may interleave.
                 while ((stemp = m_proc.StandardError.ReadLine())!=null)
                 {
 					//Convert if required
 					if (m_encOutput != null)
 					{
-						m_buffer = m_proc.StandardError.CurrentEncoding.GetBytes(stemp);
-						RaiseOutputLineEvent(OutputType.StdErr,m_encOutput.GetString(m_buffer));
+						byte[] errBuffer = m_proc.StandardError.CurrentEncoding.GetBytes(stemp);
+						RaiseOutputLineEvent(OutputType.StdErr,m_encOutput.GetString(errBuffer));
 					}
 					else
 					{
@@ -1180,9 +1206,10 @@ namespace Basics
 
 			finally
 			{
-				// Reads any remaining output on the exit callback thread before the listener is
-				// stopped, so Exited follows the final output lines.
-				ReadProcessOutput();
+				// Waits for the listener to read any remaining output before it is stopped, so
+				// Exited follows the final output lines.
+				System.Threading.Thread rec = m_threadRec;
+				if (rec != null) rec.Join();
 				StopOutputRecording();
 
 				if (default_used)
