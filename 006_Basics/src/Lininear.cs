@@ -275,9 +275,10 @@ namespace Basics
         // quaternion factory
         public static Wquat Rotate(Wvec v1, Wvec v2) {
             // Returns a Quaternion that rotates from v1 to v2.
+            double half = v1.Angle(v2) / 2.0;
             return new Wquat(
-                v1.Cross(v2).Normalized(),
-                v1.Normalized().Dot(v2.Normalized()));
+                v1.Cross(v2).Normalized() * Math.Sin(half),
+                Math.Cos(half));
         }
 
     };
