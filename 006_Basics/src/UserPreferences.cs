@@ -36,6 +36,7 @@ namespace Basics
         /// </summary>
         protected List<UserPrefsNode> prefsList = null; // A list of (control, propertyName, registryName) triples.
         protected RegistryAccess regAccess = null; // A helper object to handle reading and writing from the registry.
+        private bool restoring = false; // True while a saved value is being written into a control.
 
         // Constructor initializes the list and registry helper.
         private UserPreferences()
@@ -79,9 +80,11 @@ namespace Basics
         }
 
         // This function gets called whenever any preference control fires a
-        // change event; we need to find and update only those changed preferences.
+        // change event; we need to find and update every preference tracked for that control.
         private void ChangedHandler(Object sender, EventArgs e)
         {
+            if (restoring)
+                return;
             foreach (UserPrefsNode node in prefsList)
             {
                 // Controls are matched by reference, so the sender must be the same object that
@@ -89,7 +92,7 @@ namespace Basics
                 if (node.Control == sender)
                 {
                     UpdateRegistry(node);
-                    break; // No need to look any further.
+                    continue; // The same control may track further properties.
                 }
             }
         }
@@ -175,8 +178,7 @@ namespace Basics
                 string input = regAccess.GetStringRegistryValue(node.RegistryName, "");
                 // An empty or missing registry value leaves the property unchanged, so a String
                 // preference saved as empty is never restored. When a value is set, the property's
-                // XXXChanged event usually fires, ChangedHandler runs, and the same value is
-                // written back to the registry.
+                // XXXChanged event usually fires, and ChangedHandler ignores it while restoring.
                 if (input != "")
                 {
                     Type propertyType = propInfo.PropertyType;
@@ -209,7 +211,15 @@ namespace Basics
                     }
 
                     // Set the property value from the registry.
-                    propInfo.SetValue(node.Control, value, null);
+                    restoring = true;
+                    try
+                    {
+                        propInfo.SetValue(node.Control, value, null);
+                    }
+                    finally
+                    {
+                        restoring = false;
+                    }
                 }
             }
         }
