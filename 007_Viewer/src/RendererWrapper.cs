@@ -606,7 +606,7 @@ namespace Viewer
             int a, b;
             // get the atoms with those ids
             MMCore.Atom a1, a2;
-            if (_bondSelected)
+            if (_bondSelected && mol != null)
             {
                 _newman1 = new ArrayList();
                 _newman2 = new ArrayList();
