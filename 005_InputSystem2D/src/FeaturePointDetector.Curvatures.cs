@@ -6,7 +6,7 @@ using System.Drawing;
 namespace InputSystem2D
 {
 	/// <summary>
-	/// Summary description for FeaturePointDetector2.
+	/// Point clean-up and local curvatures, the groundwork of the cusp search.
 	/// </summary>
 	public partial class FeaturePointDetector
 	{
