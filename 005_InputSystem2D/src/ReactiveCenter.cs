@@ -79,32 +79,32 @@ namespace InputSystem2D
                                 // Counts the carbon's neighbours that are neither hydrogen nor
                                 // empty, then drops the oxygen. For example, O and two carbons
                                 // give 3, then 2, so secondary.
-                                int hexyl = 0;
-                                bool allyl = false;
+                                int substituents = 0;
+                                bool vinylic = false;
                                 ImplicitCarbonNode ic = across as ImplicitCarbonNode;
                                 foreach (BondNode link in ic.Bonds)
                                 {
                                     if (!(link.across(ic) is HydrogenNode || link.across(ic) is EmptyAtom))
-                                        hexyl++;
+                                        substituents++;
                                     if (link.Link == LinkType.DOUBLE)
-                                        allyl = true;
+                                        vinylic = true;
                                 }
-                                hexyl--; //We want substituents on this carbon. not including the bond to the O
-                                if (hexyl == 0)
+                                substituents--; //We want substituents on this carbon. not including the bond to the O
+                                if (substituents == 0)
                                 {
                                     _fg = new Alcohol(EnvironmentType.METHYL);
                                 }
-                                else if (hexyl == 1)
+                                else if (substituents == 1)
                                 {
-                                    if (allyl) _fg = new Alcohol(EnvironmentType.VINYLLIC); else
+                                    if (vinylic) _fg = new Alcohol(EnvironmentType.VINYLLIC); else
                                     _fg = new Alcohol(EnvironmentType.PRIMARY);
                                 }
-                                else if (hexyl == 2)
+                                else if (substituents == 2)
                                 {
-                                    if (allyl) _fg = new Alcohol(EnvironmentType.VINYLLIC); else
+                                    if (vinylic) _fg = new Alcohol(EnvironmentType.VINYLLIC); else
                                     _fg = new Alcohol(EnvironmentType.SECONDARY);
                                 }
-                                else if (hexyl == 3)
+                                else if (substituents == 3)
                                 {
                                     // Three substituents give tertiary even when a double bond was
                                     // seen. Any other count leaves FunctionalGroup null.
@@ -119,19 +119,19 @@ namespace InputSystem2D
                             {
                                 // The oxygen is counted and then dropped, as above, so 1 means one
                                 // substituent besides the oxygen.
-                                int hexyl = 0;
+                                int substituents = 0;
                                 ImplicitCarbonNode ic = across as ImplicitCarbonNode;
                                 foreach (BondNode link in ic.Bonds)
                                 {
                                     if (!(link.across(ic) is HydrogenNode || link.across(ic) is EmptyAtom))
-                                        hexyl++;
+                                        substituents++;
                                 }
-                                hexyl--; //We want substituents on this carbon. not including the bond to the O
-                                if (hexyl == 0)
+                                substituents--; //We want substituents on this carbon. not including the bond to the O
+                                if (substituents == 0)
                                 {
                                     _fg = new Aldehyde(EnvironmentType.METHYL);
                                 }
-                                else if (hexyl == 1)
+                                else if (substituents == 1)
                                 {
                                     _fg = new Aldehyde(EnvironmentType.PRIMARY);
                                 }
