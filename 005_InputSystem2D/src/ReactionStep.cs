@@ -202,7 +202,7 @@ namespace InputSystem2D
                 _plusLocations.Clear();
                 // Molecular heights
                 int maximum_height = 1000; // minimum height
-                int arrow_height = 0;
+                int row_width = 0;
                 Point whole_step_offset = new Point(_location.X, _location.Y);
                 whole_step_offset = ic.PixelToInk(whole_step_offset);
                 int start_x = whole_step_offset.X;
@@ -246,9 +246,8 @@ namespace InputSystem2D
                 // trimmed, so they are not affected.
                 if (_plusLocations.Count > reactant_plus_count)
                     _plusLocations.RemoveAt(_plusLocations.Count - 1);
-                // Despite the name, this holds the total width of the row, which is used as the
-                // width of the bounds.
-                arrow_height = whole_step_offset.X - start_x;
+                // The total width of the row is the width of the bounds.
+                row_width = whole_step_offset.X - start_x;
                 foreach (MoleculeGraph2D mol in Reactants)
                 {
                     // Shifting by half the height difference centres each molecule vertically on
@@ -268,7 +267,7 @@ namespace InputSystem2D
                 _arrowPt1.Y += maximum_height / 2; _arrowPt2.Y += maximum_height / 2;
                 // Converts the width and height from ink to pixels as if they were a point. The
                 // Size therefore stays right only while the ink-to-pixel mapping has no offset.
-                Point bottom_right = new Point(arrow_height, maximum_height);
+                Point bottom_right = new Point(row_width, maximum_height);
                 bottom_right = ic.InkToPixel(bottom_right);
                 _bounds = new Rectangle(_location, new Size(bottom_right.X, bottom_right.Y));
             }
