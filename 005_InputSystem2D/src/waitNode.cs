@@ -60,7 +60,7 @@ namespace InputSystem2D
 			if (Ink.Strokes.Count >=3 && lookslikedash == true)
 			{
 				ArrayList points = new ArrayList();
-				double majorslood = 0, minorslood = double.MaxValue;
+				double longest = 0, shortest = double.MaxValue;
 				Point small = new Point(), large = new Point();
 				foreach (Stroke stroke in _ink.Strokes)
 				{
@@ -71,14 +71,14 @@ namespace InputSystem2D
 					Wvec midpoint = one + pathVector/2;
 					// Shortest and longest strokes mark the narrow and wide ends of a hashed
 					// wedge.
-					if (pathVector.Length() < minorslood)
+					if (pathVector.Length() < shortest)
 					{
-						minorslood = pathVector.Length();
+						shortest = pathVector.Length();
 						small = new Point((int)midpoint.X, (int)midpoint.Y);
 					}
-					if (pathVector.Length() > majorslood)
+					if (pathVector.Length() > longest)
 					{
-						majorslood = pathVector.Length();
+						longest = pathVector.Length();
 						large = new Point((int)midpoint.X, (int)midpoint.Y);
 					}
 					points.Add(new Point((int)midpoint.X, (int)midpoint.Y));
