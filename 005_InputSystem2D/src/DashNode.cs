@@ -56,8 +56,8 @@ namespace InputSystem2D
 		{
 			Point start = connect.CenterPoint;
 			Wvec startVec = new Wvec(start.X, start.Y, 0);
-			Wvec taste_metrics = new Wvec(_centerPoint.X, _centerPoint.Y, 0);
-			Wvec pathVec = taste_metrics - startVec;
+			Wvec center = new Wvec(_centerPoint.X, _centerPoint.Y, 0);
+			Wvec pathVec = center - startVec;
 			// Normalized divides by the length, so a centre that coincides with the atom gives a
 			// zero vector here.
 			pathVec = pathVec.Normalized() * avelen;
