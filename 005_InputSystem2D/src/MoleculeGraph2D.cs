@@ -715,12 +715,12 @@ namespace InputSystem2D {
 			string verbatimAtomSymbols = "";
 			for(int q = 0; q < atomSymbols.Count; q++) {
 				verbatimAtomSymbols += atomSymbols[q];
-				int temper = atomSymbols.LastIndexOf(atomSymbols[q]);
-				if(temper != q) {
+				int last = atomSymbols.LastIndexOf(atomSymbols[q]);
+				if(last != q) {
 					// This is a run length, not a position. Symbols at indexes 0..2 give 1+2-0 =
 					// 3.
-					verbatimAtomSymbols += 1 + temper - q;
-					q = temper;
+					verbatimAtomSymbols += 1 + last - q;
+					q = last;
 					}
 				}
 			return verbatimAtomSymbols;
