@@ -68,6 +68,15 @@ public class LetterTests
                     foreach (Constituent c in ((MultiNode)n).Constituents)
                         formula.Add(c.Element.Symbol);
             Assert.Equal(new[] { "O", "H" }, formula);
+
+            // View 3D hands on a copy with the OH expanded, and the drawn OH stays.
+            MoleculeGraph2D handed = null;
+            MoleculeSelectionMenuNice menu = slate.Input.MenuSet.MoleculeSelectionMenu;
+            menu.MoleculeSelection += delegate (MoleculeGraph2D mg) { handed = mg; };
+            slate.Circle(new Point(300, 280), 120);
+            menu.view3D();
+            Assert.Equal(0, Slate.Count<MultiNode>(handed));
+            Assert.Equal(1, Slate.Count<MultiNode>(slate.Mixture.Molecules[0]));
         }
     }
 

@@ -238,6 +238,15 @@ public class SlateTests
                 if (hydrogens != null)
                     Assert.Equal(4 - ((AtomNode)node).Bonds.Count, ((ImplicitHydrogens)hydrogens.GetValue(node, null)).Count);
             }
+
+            // A grab of the resize band let go where it began keeps the size, and a drag of the
+            // corner past the origin stops while the molecule still has a size.
+            Rectangle pixels = slate.Input.InkToPixel(mg.Bounds);
+            Point band = new Point(pixels.Right + 6, pixels.Top + pixels.Height / 2);
+            slate.Draw(band, band);
+            Assert.InRange(slate.Input.InkToPixel(mg.Bounds).Width, pixels.Width - 1, pixels.Width + 1);
+            slate.Draw(band, new Point(band.X - 400, band.Y - 400));
+            Assert.True(mg.Bounds.Width > 0 && mg.Bounds.Height > 0);
         }
     }
 

@@ -129,11 +129,11 @@ namespace InputSystem2D
 			if(_resize)
 			{
 				Rectangle bounds = _input.InkToPixel(_molecule.Bounds);
-				// Scale factor is the dragged outer width, minus 3*_pad, over the current pixel
-				// width of the molecule. The resize band is then rebuilt from the new bounds, the
-				// same way as in setSelectedMolecule.
-				double x = (double)(_selectionBounds.Width - _pad*3) / (double)bounds.Width;				
-				double y = (double)(_selectionBounds.Height - _pad*3) / (double)bounds.Height;
+				// Scale factor is the dragged outer width, minus the 6*_pad that the move area and
+				// the band add, over the current pixel width of the molecule. The resize band is
+				// then rebuilt from the new bounds, the same way as in setSelectedMolecule.
+				double x = (double)(_selectionBounds.Width - _pad*6) / (double)bounds.Width;				
+				double y = (double)(_selectionBounds.Height - _pad*6) / (double)bounds.Height;
 				_molecule.resize(x,y);
 				_selectionBounds = _input.InkToPixel(_molecule.Bounds);
 				_selectionBounds.Inflate((int)_pad, (int)_pad);
@@ -171,15 +171,16 @@ namespace InputSystem2D
 			{
 				if(_resize)
 				{
-					Point delta = new Point(e.X - _mousePrev.X, e.Y - _mousePrev.Y);
-					// Resizing drags only the bottom-right corner; the origin stays fixed. The
+					Point delta = new Point(Math.Max(e.X - _mousePrev.X, (int)(_pad*6) + 1 - _selectionBounds.Width), Math.Max(e.Y - _mousePrev.Y, (int)(_pad*6) + 1 - _selectionBounds.Height));
+					// Resizing drags only the bottom-right corner; the origin stays fixed, and the
+					// corner stops while the molecule is still at least a pixel wide and high. The
 					// bitmap is reallocated on every move to match the new size.
 					_selectionBounds.Width += delta.X;
 					_selectionBounds.Height += delta.Y;
 					_moveSelection.Width += delta.X;
 					_moveSelection.Height += delta.Y;
 					_input.getInkPanel().Refresh();
-					_mousePrev = new Point(e.X, e.Y);
+					_mousePrev = new Point(_mousePrev.X + delta.X, _mousePrev.Y + delta.Y);
 					_netMovement.X += delta.X;
 					_netMovement.Y += delta.Y;
 					_bmp = new Bitmap(_selectionBounds.Width, _selectionBounds.Height);
@@ -287,13 +288,13 @@ namespace InputSystem2D
 						}
 					}
 					MoleculeGraph2D temp =  _molecule.duplicate();
-					// Expands the drawn molecule itself, not the copy in temp.
-					List<MultiNode> mn = _molecule.expandAllMultinodes();
+					// Expands the copy in temp, so the drawn molecule keeps its multinodes.
+					List<MultiNode> mn = temp.expandAllMultinodes();
 					if(mn.Count == 0)
 					{
 						try
 						{
-							MoleculeSelection(_molecule);
+							MoleculeSelection(temp);
 						}
 						catch(Exception exc)
 						{
