@@ -101,13 +101,19 @@ public class LetterTests
                 if (n is LetterNode)
                     Assert.Equal(0, ((AtomNode)n).Charge.Value);
 
+            // An l inside the C's box, clear of its ink, joins it as well.
+            slate.Draw(new Point(200, 400), new Point(250, 370), new Point(300, 400), new Point(350, 370));
+            slate.Draw(Arc(new Point(352, 368), 11, -45, -315));
+            slate.Draw(new Point(358, 354), new Point(358, 382));
+            Assert.Equal(new[] { "Cl", "Cl" }, Symbols(slate.Mixture));
+
             // A C taller than it is wide, as a hand writes it, at another chain's end.
             slate.Draw(new Point(200, 500), new Point(250, 470), new Point(300, 500), new Point(350, 470));
             Point[] narrow = Arc(new Point(360, 468), 18, -50, -310);
             for (int i = 0; i < narrow.Length; i++)
                 narrow[i].X = 360 + (narrow[i].X - 360) * 2 / 3;
             slate.Draw(narrow);
-            Assert.Equal(new[] { "Cl", "C" }, Symbols(slate.Mixture));
+            Assert.Equal(new[] { "Cl", "Cl", "C" }, Symbols(slate.Mixture));
         }
     }
 

@@ -2883,7 +2883,7 @@ namespace InputSystem2D {
 								}
 							}
 						else if(!strokeIntersect(s,n)){
-							Strokes list2 = n.Ink.CreateStrokes();
+							Strokes list2 = n.Ink.Strokes;
 							foreach (Stroke s2 in list2){
 								double t = MoreMath.Distance(s.GetBoundingBox(),s2.GetBoundingBox());
 								if(t < temp){
@@ -2933,7 +2933,7 @@ namespace InputSystem2D {
 								}
 							}
 						else if(!strokeIntersect(s,n)){
-							Strokes list2 = n.Ink.CreateStrokes();
+							Strokes list2 = n.Ink.Strokes;
 							foreach (Stroke s2 in list2){
 								double t = MoreMath.Distance(s.GetBoundingBox(),s2.GetBoundingBox());
 								if(t < temp){
@@ -2984,7 +2984,7 @@ namespace InputSystem2D {
 									}
 								}
 							else if(!strokeIntersect(s,an)){
-								Strokes list2 = an.Ink.CreateStrokes();
+								Strokes list2 = an.Ink.Strokes;
 								foreach (Stroke s2 in list2){
 									double t = MoreMath.Distance(s.GetBoundingBox(),s2.GetBoundingBox());
 									if(t < temp){
