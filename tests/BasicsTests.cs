@@ -95,6 +95,7 @@ public class BasicsTests
         Assert.Equal(0.8 * Math.PI, MoreMath.AngleDifference(1.9 * Math.PI, -0.9 * Math.PI), 9);
         Assert.Equal(new Point(5, 5), MoreMath.Intersection(new Point(5, 0), new Point(5, 10), new Point(0, 0), new Point(10, 10)));
         Assert.Equal(new Point(5, 3), MoreMath.Intersection(new Point(0, 3), new Point(10, 3), new Point(5, 0), new Point(5, 10)));
+        Assert.Equal(new Point(0, 5), MoreMath.Intersection(new Point(0, 3), new Point(10, 3), new Point(0, 7), new Point(10, 7)));
         Assert.Equal(new List<string> { "C3[SB',DB']", "O1" },
             StringUtils.Tokenize("C3[SB',DB'],O1", new[] { ',' }, "[(", "])"));
     }

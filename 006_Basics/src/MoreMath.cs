@@ -294,9 +294,10 @@ namespace Basics {
 					return new Point((int)x, (int)y);
 				} else {
 					//perpindicular; any point on the lines is equal distance
-					//from them, returns midpoint.
+					//from them, returns midpoint. Horizontal lines give no x to
+					//solve for, so the intercepts' x, 0, is kept.
 					double y = b1 + ((b2 - b1) / 2);
-					double x = (y - b1) / m1;
+					double x = m1 == 0 ? 0 : (y - b1) / m1;
 					return new Point((int)x, (int)y);
 				}
 			}
