@@ -172,7 +172,7 @@ namespace MMCore {
                             // A missing or non-numeric second value leaves the hardness as NaN.
                             // Any other parse failure throws out of ReadFile.
                             try {
-                                hardness = double.Parse(tokens[1]);
+                                hardness = tokens.Count > 1 ? double.Parse(tokens[1]) : double.NaN;
                             }
                             catch (FormatException) {
                                 // atom just has no hardness
