@@ -22,12 +22,11 @@ namespace InputSystem2D
 
 		/// <summary>
 		/// The given strokes are moved in place before they are copied, so the caller's strokes
-		/// change. The bounds are read before that move, so the centre is taken from where the
-		/// strokes were.
+		/// change. The bounds are read after that move, so the centre is taken from where the
+		/// strokes now are.
 		/// </summary>
 		public HeteroatomNode(Strokes stks, string symbol, int offsetx, int offsety)
 		{
-			_boundingBox = stks.GetBoundingBox();
 			_symbol = symbol;
 
 			foreach (Stroke s in stks)
@@ -37,6 +36,7 @@ namespace InputSystem2D
 				stroke.DrawingAttributes.Color = Color.PaleTurquoise;
 				_ink.Strokes.Add(stroke);
 			}
+			_boundingBox = stks.GetBoundingBox();
 
 			_centerPoint = new Point(_boundingBox.Left + _boundingBox.Width / 2, _boundingBox.Top + _boundingBox.Height / 2);
 		}
