@@ -1128,7 +1128,7 @@ namespace InputSystem2D {
 					jong = spinner*jong;
 					}
 				}
-			if(to.Bonds.Count == 1) {
+			else if(to.Bonds.Count == 1) {
 					Wvec temm = new Wvec(to.CenterPoint,to.Bonds[0].across(to).CenterPoint);
 					roundabout = Math.PI * 2 / (atoms.Count + 1);
 					temm = temm.Normalized() * this.AverageBondLength;
