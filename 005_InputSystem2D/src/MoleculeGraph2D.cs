@@ -1803,7 +1803,7 @@ namespace InputSystem2D {
 								if(!(j is ImplicitBondNode)) count++;
 								}
 							if(count == 0) {
-								foreach (BondNode j in bn.Start.Bonds) {
+								foreach (BondNode j in bn.Start.Bonds.ToArray()) {
 									if(j is ImplicitBondNode) {
 										removeNode(j.across(bn.Start));
 										}
@@ -1820,7 +1820,7 @@ namespace InputSystem2D {
 								if(!(j is ImplicitBondNode)) count++;
 								}
 							if(count == 0) {
-								foreach (BondNode j in bn.End.Bonds) {
+								foreach (BondNode j in bn.End.Bonds.ToArray()) {
 									if(j is ImplicitBondNode) {
 										removeNode(j.across(bn.End));
 										}
