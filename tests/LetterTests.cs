@@ -20,7 +20,7 @@ public class LetterTests
         return p;
     }
 
-    static Point[] Arc(Point center, int radius, double from, double to)
+    internal static Point[] Arc(Point center, int radius, double from, double to)
     {
         List<Point> p = new List<Point>();
         for (int i = 0; i <= 24; i++)

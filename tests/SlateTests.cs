@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
@@ -281,6 +282,51 @@ public class SlateTests
             foreach (MoleculeGraph2D mg in SaveLoad.loadMoleculesFromResourceStream(new MemoryStream(acids), slate.Input))
                 formulas.Add(mg.chemicalFormula());
             Assert.Equal(new[] { "ClH", "BrH", "H2O4S", "C2H4O2" }, formulas);
+        }
+    }
+
+    static object Field(object o, string name)
+    {
+        for (Type t = o.GetType(); ; t = t.BaseType)
+        {
+            FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+            if (f != null)
+                return f.GetValue(o);
+        }
+    }
+
+    static List<ReactionStep> Offered(InstructiveMechanism mechanism, string kind)
+    {
+        List<ReactionStep> steps = new List<ReactionStep>();
+        foreach (InstructiveMechanismStep option in (IList)Field(Field(mechanism, "_options"), kind))
+            steps.Add((ReactionStep)Field(option, "_step"));
+        return steps;
+    }
+
+    [Fact]
+    public void TheReactorOffersTheStepsOfPropanolAndHBr()
+    {
+        using (Slate slate = new Slate())
+        {
+            Chain(slate);
+            slate.Draw(LetterTests.Arc(new Point(368, 264), 10, -90, 275));
+            slate.Draw(new Point(384, 250), new Point(384, 278));
+            slate.Draw(new Point(398, 250), new Point(398, 278));
+            slate.Draw(new Point(384, 264), new Point(398, 264));
+            byte[] acids = (byte[])new System.Resources.ResourceManager("InputSystem2D.InputRescource", typeof(InputControl).Assembly).GetObject("CommonAcids");
+            slate.Mixture.Molecules.Add(SaveLoad.loadMoleculesFromResourceStream(new MemoryStream(acids), slate.Input)[1]);
+            slate.Input.react();
+            Reaction reaction = (Reaction)((IList)Field(slate.Mixture, "_reactions"))[0];
+            InstructiveMechanism mechanism = (InstructiveMechanism)((IList)Field(reaction, "_mechanisms"))[0];
+
+            // The O takes the proton of HBr; then the oxonium is offered one ionization, of itself,
+            // beside the elimination that protonates a copy.
+            ReactionStep protonation = Offered(mechanism, "_protonTranfers").Find(s => s.Products[0].chemicalFormula() == "C3H2O");
+            mechanism.addStep(protonation);
+            mechanism.nextStep();
+            Assert.Single(Offered(mechanism, "_eliminations"));
+            ReactionStep ionization = Assert.Single(Offered(mechanism, "_ionizations"));
+            Assert.Equal("C3H2O", ionization.Reactants[0].chemicalFormula());
         }
     }
 

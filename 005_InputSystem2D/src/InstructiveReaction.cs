@@ -198,6 +198,7 @@ namespace InputSystem2D
                     }
                     if (found)
                     {
+                        Electrophile electrophile = elec;
                         if (found_node is ImplicitCarbonNode)
                         {
                             // Marks 1 and 2 let the primary atom and the beta carbon be found
@@ -206,20 +207,21 @@ namespace InputSystem2D
                             elec.Molecule.clearMarks();
                             elec.Primary.Mark.Value = 1;
                             found_node.Mark.Value = 2;
-                            // elec is changed to point at the copy, so every use of this
-                            // electrophile after this point sees the duplicated molecule.
-                            elec.Molecule = elec.Molecule.duplicate();
-                            elec.Primary = (AtomNode)elec.Molecule.getNodeByMark(1);
-                            found_node = (AtomNode)elec.Molecule.getNodeByMark(2);
+                            // This step gets its own electrophile on the copy, so elec, which the
+                            // other pairs and step types share, keeps the analyzed molecule.
+                            electrophile = new Electrophile();
+                            electrophile.Molecule = elec.Molecule.duplicate();
+                            electrophile.Primary = (AtomNode)electrophile.Molecule.getNodeByMark(1);
+                            found_node = (AtomNode)electrophile.Molecule.getNodeByMark(2);
                             // The hydrogen returned by protonate becomes the one the elimination
                             // removes.
-                            elimination.BetaHydrogen = elec.Molecule.protonate(_input, found_node, 0, 1000d);
+                            elimination.BetaHydrogen = electrophile.Molecule.protonate(_input, found_node, 0, 1000d);
                         }
                         elimination.Reactants.Add(nuc.Molecule);
-                        if (!nuc.Molecule.Equals(elec.Molecule))
-                            elimination.Reactants.Add(elec.Molecule);
+                        if (!nuc.Molecule.Equals(electrophile.Molecule))
+                            elimination.Reactants.Add(electrophile.Molecule);
                         elimination.Nucleopihle = nuc;
-                        elimination.Electrophile = elec;
+                        elimination.Electrophile = electrophile;
                         elimination.createProducts(_input);
                         mechanism.addOption(elimination);
                     }
