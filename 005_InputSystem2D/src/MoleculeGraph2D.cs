@@ -403,10 +403,10 @@ namespace InputSystem2D {
 				// Whichever direction family has the smaller total score across all bonds decides
 				// the grid. The seed is the single best bond of that family.
 				if(startindot < starttwoin){
-					beginShift(twodbn,size);
+					beginShift(dotbn,size);
 					}
 				else {
-					beginShift(dotbn,size);
+					beginShift(twodbn,size);
 					}
 				foreach (MoleculeNode mn in verbatimmolecule.NodeList) {
 					if(mn is AtomNode) {
