@@ -308,6 +308,8 @@ public class SlateTests
     {
         using (Slate slate = new Slate())
         {
+            // 1-propanol, drawn with its OH, and HBr, the second row of the Common Acids: a
+            // mixture the Reactor accepts.
             Chain(slate);
             slate.Draw(LetterTests.Arc(new Point(368, 264), 10, -90, 275));
             slate.Draw(new Point(384, 250), new Point(384, 278));
