@@ -113,9 +113,17 @@ public class NoteAppTests
         }
     }
 
-    static object Field(object o, string name)
+    /// <summary>
+    /// A private field of the object, declared on its own class or on a base class.
+    /// </summary>
+    internal static object Field(object o, string name)
     {
-        return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        for (Type t = o.GetType(); ; t = t.BaseType)
+        {
+            FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+            if (f != null)
+                return f.GetValue(o);
+        }
     }
 
     static void Mouse(Control c, string name, MouseButtons button, Point p)

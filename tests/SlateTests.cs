@@ -285,21 +285,11 @@ public class SlateTests
         }
     }
 
-    static object Field(object o, string name)
-    {
-        for (Type t = o.GetType(); ; t = t.BaseType)
-        {
-            FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
-            if (f != null)
-                return f.GetValue(o);
-        }
-    }
-
     static List<ReactionStep> Offered(InstructiveMechanism mechanism, string kind)
     {
         List<ReactionStep> steps = new List<ReactionStep>();
-        foreach (InstructiveMechanismStep option in (IList)Field(Field(mechanism, "_options"), kind))
-            steps.Add((ReactionStep)Field(option, "_step"));
+        foreach (InstructiveMechanismStep option in (IList)NoteAppTests.Field(NoteAppTests.Field(mechanism, "_options"), kind))
+            steps.Add((ReactionStep)NoteAppTests.Field(option, "_step"));
         return steps;
     }
 
@@ -318,8 +308,8 @@ public class SlateTests
             byte[] acids = (byte[])new System.Resources.ResourceManager("InputSystem2D.InputRescource", typeof(InputControl).Assembly).GetObject("CommonAcids");
             slate.Mixture.Molecules.Add(SaveLoad.loadMoleculesFromResourceStream(new MemoryStream(acids), slate.Input)[1]);
             slate.Input.react();
-            Reaction reaction = (Reaction)((IList)Field(slate.Mixture, "_reactions"))[0];
-            InstructiveMechanism mechanism = (InstructiveMechanism)((IList)Field(reaction, "_mechanisms"))[0];
+            Reaction reaction = (Reaction)((IList)NoteAppTests.Field(slate.Mixture, "_reactions"))[0];
+            InstructiveMechanism mechanism = (InstructiveMechanism)((IList)NoteAppTests.Field(reaction, "_mechanisms"))[0];
 
             // The O takes the proton of HBr; then the oxonium is offered one ionization, of itself,
             // beside the elimination that protonates a copy.
